@@ -4,13 +4,21 @@ using System.Security;
 
 internal partial class Module1
 {
-  [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   [SuppressUnmanagedCodeSecurity]
-  unsafe internal static extern std.StlNodeBase* ConstructNodeBase(std.StlNodeBase* node);
+  unsafe internal static std.StlNodeBase* ConstructNodeBase(std.StlNodeBase* node)
+  {
+    *(long*)node = 0;
+    *((long*)node + 1) = 0;
+    return node;
+  }
   
-  [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
   [SuppressUnmanagedCodeSecurity]
-  unsafe internal static extern std.StlTaskNode* ConstructTaskNode(std.StlTaskNode* node);
+  unsafe internal static std.StlTaskNode* ConstructTaskNode(std.StlTaskNode* node)
+  {
+    *(long*)node = 0;
+    *((long*)node + 1) = 0;
+    return node;
+  }
   
   unsafe internal static std.StlStringAlloc* AsStringAllocRef(std.StorageSlot022* self)
   {

@@ -1,3 +1,4 @@
+using std;
 internal partial class Module1
 {
 internal static unsafe sbyte* strchr(sbyte* _String, int _Ch)
@@ -109,10 +110,6 @@ if (_Parent != null)
 internal static ulong GetSizeOfN(ulong _Count)
 {
 return _Count;
-}
-internal static unsafe void* AllocateBytes(ulong _Bytes)
-{
-return @new(_Bytes);
 }
 internal static ulong PassLength(ulong _Len)
 {

@@ -1,0 +1,52 @@
+using System.Diagnostics;
+using System.IO;
+using System.Runtime.InteropServices;
+
+internal unsafe partial class Module1
+{
+    internal static _iobuf* lkf(void* PDFStateProxy, sbyte* mode, fc_TmpFileStruct_t* TmpFileStruct)
+    {
+        string folder = Marshal.PtrToStringUTF8(*(nint*)TmpFileStruct);
+        sbyte* path = (sbyte*)Marshal.StringToCoTaskMemUTF8(Path.Combine(folder, "fcXXXXXX"));
+        close(mkstemp(path));
+        *((sbyte**)TmpFileStruct + 1) = path;
+        return fopen(path, mode);
+    }
+
+    internal static void lkg(void* PDFStateProxy, _iobuf* fp, fc_TmpFileStruct_t* TmpFileStruct)
+    {
+        fclose(fp);
+        DeleteTempFile(*((sbyte**)TmpFileStruct + 1), true);
+        *((sbyte**)TmpFileStruct + 1) = null;
+    }
+
+    internal static char* ncu(ReadFileVersion* self, char* file, ReadFileVersion.TypeOfVersion type)
+    {
+        string name = new string(file), version = null;
+        if (File.Exists(name))
+        {
+            FileVersionInfo info = FileVersionInfo.GetVersionInfo(name);
+            version = type == ReadFileVersion.TypeOfVersion.FILE_VERSION ? info.FileVersion : info.ProductVersion;
+        }
+        version ??= "";
+        oyc((wxString*)self);
+        fixed (char* text = version)
+            WxStringInit((wxString*)self, text, (ulong)version.Length);
+        return *(char**)self;
+    }
+
+    internal static void ncm(UIGroup* self)
+    {
+        NativeMemory.Clear(self, 88);
+    }
+
+    internal static void pee(CVueWave* self)
+    {
+        NativeMemory.Clear(self, 336);
+    }
+
+    internal static void pep(PDFRip* self)
+    {
+        NativeMemory.Clear(self, 168);
+    }
+}

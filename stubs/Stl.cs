@@ -1,0 +1,386 @@
+// Stand-in for the template code of Microsoft's C++ standard library (MSVC STL) that the program
+// instantiates. One layout model: a vector is first/last/end pointers at 0/8/16; a tree is its
+// head node at 0 and its count at 8, a node left 0, parent 8, right 16, colour 24, is-nil 25,
+// value at 32 (a uint key at 28); a std::string is chars 0, length 8, capacity 16.
+using System.Runtime.InteropServices;
+
+internal unsafe partial class Module1
+{
+    internal static std.StlFreeNode* mce(std.StlFreeNode* self)
+    {
+        return InitFreeNode(self, null, null);
+    }
+
+    internal static std.StlFreeHead* mck(std.StlFreeHead* self)
+    {
+        return InitFreeHead(self, null, null);
+    }
+
+    internal static std.ctp* mcu(std.ctp* self)
+    {
+        return InitDequeCtl(self, null, null);
+    }
+
+    internal static std.StlFreeAlloc* mdc(std.StlFreeAlloc* self)
+    {
+        return InitFreeAlloc(self, null, null);
+    }
+
+    internal static std.StlFreeCtl* mdk(std.StlFreeCtl* self)
+    {
+        return FreeCtlInit(self, null, null);
+    }
+
+    internal static std.StlFreeTree* mdp(std.StlFreeTree* self)
+    {
+        return InitFreeTree(self, null, null);
+    }
+
+    internal static void nrs(std.efd* self)
+    {
+        *(void**)self = null;
+    }
+
+    internal static void nrx(std.eff* self)
+    {
+        *(void**)self = null;
+    }
+
+    internal static void ntc(std.efu* self)
+    {
+        *(void**)self = null;
+    }
+
+    internal static void* InitHeadNode(byte* node)
+    {
+        *(byte**)node = node;
+        *(byte**)(node + 8) = node;
+        *(byte**)(node + 16) = node;
+        node[24] = 1;
+        node[25] = 1;
+        return node;
+    }
+
+    internal static void* mav(std.Layout16Block102* self)
+    {
+        return InitHeadNode((byte*)AllocateTreeNodes(AsTreeAlloc(self), 1));
+    }
+
+    internal static void* mbg(std.Layout16Block112* self)
+    {
+        return InitHeadNode((byte*)AllocateDequeNodes(AsDequeAlloc(self), 1));
+    }
+
+    internal static void* lzy(std.Layout16Block103* self)
+    {
+        return InitHeadNode((byte*)AllocateRbNodes(RbGetBase(self), 1));
+    }
+
+    internal static byte* VectorAppendSlot(void* vector, ulong size)
+    {
+        byte** v = (byte**)vector;
+        if (v[1] == v[2])
+        {
+            ulong used = (ulong)(v[1] - v[0]);
+            ulong capacity = used == 0 ? size : used * 2;
+            byte* storage = (byte*)AllocateBytes(capacity);
+            if (used != 0)
+                memmove(storage, v[0], used);
+            mga(v[0], used);
+            v[0] = storage;
+            v[1] = storage + used;
+            v[2] = storage + capacity;
+        }
+        v[1] += size;
+        return v[1] - size;
+    }
+
+    internal static void VectorFree(void* vector)
+    {
+        byte** v = (byte**)vector;
+        mga(v[0], (ulong)(v[2] - v[0]));
+        v[0] = v[1] = v[2] = null;
+    }
+
+    internal static void lmw(std.qi* self, e.__l19.NameElement_t* _Val)
+    {
+        memmove(VectorAppendSlot(self, 16), _Val, 16);
+    }
+
+    internal static void nee(std.dwc* self, CLayout** _Val)
+    {
+        *(CLayout**)VectorAppendSlot(self, 8) = *_Val;
+    }
+
+    internal static void nfv(std.ls* self, wxString* _Val)
+    {
+        WxStringInit((wxString*)VectorAppendSlot(self, 48), *(char**)_Val, *((ulong*)_Val + 1));
+    }
+
+    internal static void lqr(std.qi* self)
+    {
+        VectorFree(self);
+    }
+
+    internal static void lrr(std.tx* self)
+    {
+        VectorFree(self);
+    }
+
+    internal static void lrt(std.ug* self)
+    {
+        VectorFree(self);
+    }
+
+    internal static void ngw(std.dys* self)
+    {
+        *((long*)self + 1) = *(long*)self;
+    }
+
+    internal static void nix(std.dzk* self)
+    {
+        *((long*)self + 1) = *(long*)self;
+    }
+
+    internal static void nke(std.tu* self)
+    {
+        *((long*)self + 1) = *(long*)self;
+    }
+
+    internal static void nkr(std.dxt* self)
+    {
+        *((long*)self + 1) = *(long*)self;
+    }
+
+    internal static void nky(std.bnh* self)
+    {
+        *((long*)self + 1) = *(long*)self;
+    }
+
+    internal static void nle(std.ls* self)
+    {
+        for (byte* s = *(byte**)self; s != *((byte**)self + 1); s += 48)
+            oyc((wxString*)s);
+        *((long*)self + 1) = *(long*)self;
+    }
+
+    internal static void nkp(std.StlHashRoot* self, std.StlHashRoot* _Right)
+    {
+        byte** v = (byte**)self, r = (byte**)_Right;
+        if (v == r)
+            return;
+        ulong used = (ulong)(r[1] - r[0]);
+        if ((ulong)(v[2] - v[0]) < used)
+        {
+            VectorFree(v);
+            v[0] = (byte*)AllocateBytes(used);
+            v[2] = v[0] + used;
+        }
+        if (used != 0)
+            memmove(v[0], r[0], used);
+        v[1] = v[0] + used;
+    }
+
+    internal static void odz(wxString* _First, wxString* _Last, wxString* _Dest, std.edl* _Al)
+    {
+        for (byte* s = (byte*)_First, d = (byte*)_Dest; s != _Last; s += 48, d += 48)
+            WxStringInit((wxString*)d, *(char**)s, *((ulong*)s + 1));
+    }
+
+    internal static void oeb(CPageInfo* _First, CPageInfo* _Last, CPageInfo* _Dest, std.edp* _Al)
+    {
+        memmove(_Dest, _First, (ulong)((byte*)_Last - (byte*)_First));
+    }
+
+    internal static CPageInfo* oir(CPageInfo* _Dest, ulong _Count, std.edp* _Al, std.jd _Tag)
+    {
+        NativeMemory.Clear(_Dest, (nuint)(_Count * 56));
+        return (CPageInfo*)((byte*)_Dest + _Count * 56);
+    }
+
+    internal static void* obu(std.Layout16Block050* self, wxString* _Keyval)
+    {
+        byte* head = *(byte**)self;
+        byte* result = head;
+        for (byte* node = *(byte**)(head + 8); node[25] == 0;)
+        {
+            if (WxStringLessThan(null, (wxString*)(node + 32), _Keyval))
+                node = *(byte**)(node + 16);
+            else
+            {
+                result = node;
+                node = *(byte**)node;
+            }
+        }
+        if (result != head && WxStringLessThan(null, _Keyval, (wxString*)(result + 32)))
+            return head;
+        return result;
+    }
+
+    internal static int nga(std.StlKeyRef* self, std.StlKeyRef* _Right)
+    {
+        ulong leftLength = *((ulong*)self + 1), rightLength = *((ulong*)_Right + 1);
+        byte* left = *(byte**)self, right = *(byte**)_Right;
+        for (ulong i = 0; i < leftLength && i < rightLength; i++)
+        {
+            if (left[i] != right[i])
+                return left[i] < right[i] ? -1 : 1;
+        }
+        return leftLength == rightLength ? 0 : leftLength < rightLength ? -1 : 1;
+    }
+
+    internal static std.StlKeyRef* lou(std.StlKeyRef* self, std.StlKeyRef* _Right)
+    {
+        if (self == _Right)
+            return self;
+        ulong length = *((ulong*)_Right + 1);
+        if (*(sbyte**)self == null || *((ulong*)self + 2) < length)
+        {
+            if (*(sbyte**)self != null)
+                CharDeallocate(null, *(sbyte**)self, *((ulong*)self + 2) + 1);
+            *(sbyte**)self = CharAllocate(null, length + 1);
+            *((ulong*)self + 2) = length;
+        }
+        memmove(*(sbyte**)self, *(sbyte**)_Right, length);
+        (*(sbyte**)self)[length] = 0;
+        *((ulong*)self + 1) = length;
+        return self;
+    }
+
+    internal static void mpy(std.StlCmpRef* self, std.StlCmpNode* node, uint* _Keyval)
+    {
+        byte* head = *(byte**)self;
+        *(byte**)node = head;
+        *((byte**)node + 1) = head;
+        *((byte**)node + 2) = head;
+        ((byte*)node)[24] = 0;
+        ((byte*)node)[25] = 0;
+        *(uint*)((byte*)node + 28) = *_Keyval;
+    }
+
+    internal static void TreeErase(byte* node, ulong size)
+    {
+        while (node[25] == 0)
+        {
+            TreeErase(*(byte**)(node + 16), size);
+            byte* left = *(byte**)node;
+            mga(node, size);
+            node = left;
+        }
+    }
+
+    internal static void TreeClear(void* tree, ulong size)
+    {
+        byte* head = *(byte**)tree;
+        TreeErase(*(byte**)(head + 8), size);
+        InitHeadNode(head);
+        *((ulong*)tree + 1) = 0;
+    }
+
+    internal static void TreeDestroy(void* tree, ulong size)
+    {
+        TreeClear(tree, size);
+        mga(*(void**)tree, size);
+        *(void**)tree = null;
+    }
+
+    internal static byte* TreeCopy(byte* node, byte* parent, byte* head, ulong size)
+    {
+        if (node[25] != 0)
+            return head;
+        byte* copy = (byte*)AllocateBytes(size);
+        memmove(copy + 24, node + 24, size - 24);
+        *(byte**)(copy + 8) = parent;
+        *(byte**)copy = TreeCopy(*(byte**)node, copy, head, size);
+        *(byte**)(copy + 16) = TreeCopy(*(byte**)(node + 16), copy, head, size);
+        return copy;
+    }
+
+    internal static void lnz(std.Layout16Block040* self)
+    {
+        TreeDestroy(self, 40);
+    }
+
+    internal static void lsp(std.Layout16Block040* self, std.Layout16Block040* _Right)
+    {
+        if (self == _Right)
+            return;
+        TreeClear(self, 40);
+        byte* head = *(byte**)self;
+        byte* root = TreeCopy(*(byte**)(*(byte**)_Right + 8), head, head, 40);
+        *(byte**)(head + 8) = root;
+        byte* node = root;
+        while (node != head && (*(byte**)node)[25] == 0)
+            node = *(byte**)node;
+        *(byte**)head = node;
+        node = root;
+        while (node != head && (*(byte**)(node + 16))[25] == 0)
+            node = *(byte**)(node + 16);
+        *(byte**)(head + 16) = node;
+        *((ulong*)self + 1) = *((ulong*)_Right + 1);
+    }
+
+    internal static void lsq(std.Layout16Block040* self, std.Layout16Block040* _Right)
+    {
+        if (self == _Right)
+            return;
+        TreeClear(self, 40);
+        SwapULongs((ulong*)self, (ulong*)_Right);
+        SwapULongs((ulong*)self + 1, (ulong*)_Right + 1);
+    }
+
+    internal static void nec(std.Layout16Block051* self)
+    {
+        TreeClear(self, 40);
+    }
+
+    internal static void pbr(std.StorageSlot098* self)
+    {
+        TreeDestroy(self, 40);
+    }
+
+    internal static void pbs(std.StorageSlot101* self)
+    {
+        TreeDestroy(self, 40);
+    }
+
+    internal static void pnn(std.StorageSlot102* self)
+    {
+        TreeDestroy(self, 40);
+    }
+
+    internal static void pno(std.StorageSlot091* self)
+    {
+        TreeDestroy(self, 40);
+    }
+
+    internal static void pnp(std.StorageSlot103* self)
+    {
+        TreeDestroy(self, 40);
+    }
+
+    internal static void pnq(std.StorageSlot104* self)
+    {
+        TreeDestroy(self, 40);
+    }
+
+    internal static void pnr(std.StorageSlot089* self)
+    {
+        TreeDestroy(self, 40);
+    }
+
+    internal static void pns(std.StorageSlot088* self)
+    {
+        TreeDestroy(self, 40);
+    }
+
+    internal static void lrh(std.StlMutexRef* self)
+    {
+        NativeMemory.Clear(self, 24);
+    }
+
+    internal static void ozw(boost.recursive_mutex* self)
+    {
+        NativeMemory.Clear(self, 24);
+    }
+}
