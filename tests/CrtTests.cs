@@ -81,7 +81,9 @@ public unsafe class CrtTests
         var strings = Module1.AllocateWxStringArray(null, n); Usable(strings, n * 48); Module1.FreeWxStringArray(null, strings, n);
         if (n != 0)
         {
-            void* memory = Module1.AllocateMemory((int)n); Usable(memory, n); Module1.free(memory);
+            void* memory = Module1.AllocateMemory((int)n);
+            NativeMemory.Fill(memory, (nuint)n, 0xA5);
+            Module1.free(memory);
         }
     }
 
