@@ -12,6 +12,7 @@ public unsafe class StlTests
         {
             long* element = stackalloc long[] { i, i * 10 };
             Module1.NameVectorPushBack(names, (e.__l19.NameElement_t*)element);
+            Assert.True(*((long*)names + 1) <= *((long*)names + 2));
         }
         for (ulong i = 0; i < 3; i++)
         {
@@ -48,9 +49,14 @@ public unsafe class StlTests
         Assert.True(*(char**)items != *(char**)first);
         Assert.Equal("first", Text(items));
         Assert.Equal("second", Text(items + 48));
+        byte* copies = Zeroed(96);
+        Module1.CopyStringRange(list, (wxString*)items, (wxString*)(items + 96), (wxString*)copies);
+        Assert.Equal("second", Text(copies + 48));
+        Assert.True(*(char**)(copies + 48) != *(char**)(items + 48));
         Module1.ClearStringList(list);
         Assert.Equal(*(long*)list, *((long*)list + 1));
         Assert.Equal("first", Text(first));
+        Assert.Equal("first", Text(copies));
     }
 
     [Fact]
@@ -225,6 +231,18 @@ public unsafe class StlTests
         byte* head = *(byte**)tree;
         Assert.True(*(byte**)(head + 8) == head && *(byte**)head == head);
         Assert.Equal(0UL, *((ulong*)tree + 1));
+    }
+
+    [Fact]
+    public void MutexDestructorsClearTheMutex()
+    {
+        long* mutex = (long*)Zeroed(24);
+        mutex[0] = mutex[1] = mutex[2] = -1;
+        Module1.MutexRefDestroy((std.StlMutexRef*)mutex);
+        Assert.Equal(0L, mutex[0] | mutex[1] | mutex[2]);
+        long* owned = (long*)Module1.@new(24), recursive = (long*)Module1.@new(24);
+        Assert.True(Module1.MutexRefDeletingDestructor((std.StlMutexRef*)owned, 1) == owned);
+        Assert.True(Module1.RecursiveMutexDeletingDestructor((boost.recursive_mutex*)recursive, 1) == recursive);
     }
 
     private static std.StlKeyRef* KeyRef(string text)
