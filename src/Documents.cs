@@ -1,23 +1,27 @@
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Runtime.InteropServices;
 
 internal unsafe partial class Module1
 {
+    internal static Dictionary<nint, nint> tempFilePaths = new Dictionary<nint, nint>();
+
     internal static _iobuf* lkf(void* PDFStateProxy, sbyte* mode, fc_TmpFileStruct_t* TmpFileStruct)
     {
         string folder = Marshal.PtrToStringUTF8(*(nint*)TmpFileStruct);
         sbyte* path = (sbyte*)Marshal.StringToCoTaskMemUTF8(Path.Combine(folder, "fcXXXXXX"));
         close(mkstemp(path));
-        *((sbyte**)TmpFileStruct + 1) = path;
-        return fopen(path, mode);
+        _iobuf* fp = fopen(path, mode);
+        tempFilePaths[(nint)fp] = (nint)path;
+        return fp;
     }
 
     internal static void lkg(void* PDFStateProxy, _iobuf* fp, fc_TmpFileStruct_t* TmpFileStruct)
     {
         fclose(fp);
-        DeleteTempFile(*((sbyte**)TmpFileStruct + 1), true);
-        *((sbyte**)TmpFileStruct + 1) = null;
+        tempFilePaths.Remove((nint)fp, out nint path);
+        DeleteTempFile((sbyte*)path, true);
     }
 
     internal static char* ncu(ReadFileVersion* self, char* file, ReadFileVersion.TypeOfVersion type)

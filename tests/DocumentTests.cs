@@ -18,10 +18,19 @@ public unsafe class DocumentTests
         void** proxy = (void**)Zeroed(8);
         *proxy = record;
 
+        _iobuf* first = Module1.OpenTempFile(proxy, Utf8("w"));
+        string firstPath = Assert.Single(Directory.GetFiles(folder));
+        _iobuf* second = Module1.OpenTempFileAtPath(proxy, Utf8("w"), null);
+        string secondPath = Assert.Single(Directory.GetFiles(folder), path => path != firstPath);
+        Assert.True(first != null && second != null);
+        Module1.CloseTempFile(proxy, first);
+        Assert.False(File.Exists(firstPath));
+        Assert.True(File.Exists(secondPath));
+        Module1.CloseTempFile(proxy, second);
+        Assert.Empty(Directory.GetFiles(folder));
+
         _iobuf* kept = Module1.OpenTempFile(proxy, Utf8("w"));
-        string keptPath = Marshal.PtrToStringUTF8(*(nint*)(record + 8));
-        Assert.True(kept != null);
-        Assert.Equal(folder, Path.GetDirectoryName(keptPath));
+        string keptPath = Assert.Single(Directory.GetFiles(folder));
         fputs(Utf8("fiery"), kept);
         *(int*)Module1.wxGetApp() = 1;
         try
@@ -33,13 +42,6 @@ public unsafe class DocumentTests
             *(int*)Module1.wxGetApp() = 0;
         }
         Assert.Equal("fiery", File.ReadAllText(keptPath));
-
-        _iobuf* removed = Module1.OpenTempFileAtPath(proxy, Utf8("w"), null);
-        string removedPath = Marshal.PtrToStringUTF8(*(nint*)(record + 8));
-        Assert.NotEqual(keptPath, removedPath);
-        Assert.True(File.Exists(removedPath));
-        Module1.CloseTempFile(proxy, removed);
-        Assert.False(File.Exists(removedPath));
         Directory.Delete(folder, true);
     }
 
