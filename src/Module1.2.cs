@@ -1039,7 +1039,7 @@ internal partial class Module1
   unsafe internal static ulong* MaxULongPtr(ulong* _Left, ulong* _Right)
   {
     ulong* _Tmp_6;
-    if ((ulong)(*(ulong*)(_Right)) >= (ulong)(*(ulong*)(_Left)))
+    if ((ulong)(*(ulong*)(_Left)) >= (ulong)(*(ulong*)(_Right)))
     {
       _Tmp_6 = _Left;
     }

@@ -47,6 +47,13 @@ public unsafe class CrtTests
         Assert.False(Module1.CharTraitsEqIntType(&eof, &five));
     }
 
+    [Fact]
+    public void MaxULongPtrGivesTheLargerValue()
+    {
+        ulong small = 3, large = 5;
+        Assert.True(Module1.MaxULongPtr(&small, &large) == &large);
+    }
+
     private static void Usable(void* block, ulong bytes)
     {
         if (bytes == 0)
