@@ -7,7 +7,7 @@ internal unsafe partial class Module1
 {
     internal static Dictionary<nint, nint> tempFilePaths = new Dictionary<nint, nint>();
 
-    internal static _iobuf* lkf(void* PDFStateProxy, sbyte* mode, fc_TmpFileStruct_t* TmpFileStruct)
+    internal static _iobuf* OpenUniqueTempFile(void* PDFStateProxy, sbyte* mode, fc_TmpFileStruct_t* TmpFileStruct)
     {
         string folder = Marshal.PtrToStringUTF8(*(nint*)TmpFileStruct);
         sbyte* path = (sbyte*)Marshal.StringToCoTaskMemUTF8(Path.Combine(folder, "fcXXXXXX"));
@@ -17,14 +17,14 @@ internal unsafe partial class Module1
         return fp;
     }
 
-    internal static void lkg(void* PDFStateProxy, _iobuf* fp, fc_TmpFileStruct_t* TmpFileStruct)
+    internal static void CloseAndDeleteTempFile(void* PDFStateProxy, _iobuf* fp, fc_TmpFileStruct_t* TmpFileStruct)
     {
         fclose(fp);
         tempFilePaths.Remove((nint)fp, out nint path);
         DeleteTempFile((sbyte*)path, true);
     }
 
-    internal static char* ncu(ReadFileVersion* self, char* file, ReadFileVersion.TypeOfVersion type)
+    internal static char* ReadVersion(ReadFileVersion* self, char* file, ReadFileVersion.TypeOfVersion type)
     {
         string name = new string(file), version = null;
         if (File.Exists(name))
@@ -33,23 +33,23 @@ internal unsafe partial class Module1
             version = type == ReadFileVersion.TypeOfVersion.FILE_VERSION ? info.FileVersion : info.ProductVersion;
         }
         version ??= "";
-        oyc((wxString*)self);
+        WxStringDestroy((wxString*)self);
         fixed (char* text = version)
             WxStringInit((wxString*)self, text, (ulong)version.Length);
         return *(char**)self;
     }
 
-    internal static void ncm(UIGroup* self)
+    internal static void UIGroupDestroy(UIGroup* self)
     {
         NativeMemory.Clear(self, 88);
     }
 
-    internal static void pee(CVueWave* self)
+    internal static void VueWaveDestroy(CVueWave* self)
     {
         NativeMemory.Clear(self, 336);
     }
 
-    internal static void pep(PDFRip* self)
+    internal static void PDFRipDestroy(PDFRip* self)
     {
         NativeMemory.Clear(self, 168);
     }

@@ -51,12 +51,12 @@ internal unsafe partial class Module1
         return fieryVueApp;
     }
 
-    internal static int pad(CFieryVueApp* app)
+    internal static int GetTempFileFlags(CFieryVueApp* app)
     {
         return *(int*)app;
     }
 
-    internal static bool pae(CFieryVueApp* app)
+    internal static bool UsesFirstPdfRoute(CFieryVueApp* app)
     {
         return *((byte*)app + 4) != 0;
     }

@@ -74,7 +74,7 @@ internal partial class Module1
     void* _Ptr_0;
     if (_Bytes_1 >= 4096)
     {
-      _Ptr_0 = mqf(_Bytes_1);
+      _Ptr_0 = AllocateAligned(_Bytes_1);
     }
     else if (_Bytes_1 != 0)
     {
@@ -89,7 +89,7 @@ internal partial class Module1
   
   unsafe internal static void DeallocateChars(std.StlStringAlloc* self, char* _Ptr, ulong _Count)
   {
-    mga(_Ptr, _Count * 0x2);
+    Deallocate(_Ptr, _Count * 0x2);
   }
   
   unsafe internal static std.StlCharAlloc* IdentityCharAlloc(std.StlCharAlloc* self)
@@ -210,7 +210,7 @@ internal partial class Module1
   
   unsafe internal static void ResetTreeCtl(std.Layout16Block102* self)
   {
-    *(void**)(self) = mav(self);
+    *(void**)(self) = NewTreeHeadNode(self);
   }
   
   unsafe internal static std.StlTreeNode** TreeRootHeadPtr(std.Layout16Block039* self)
@@ -253,7 +253,7 @@ internal partial class Module1
   
   unsafe internal static void ResetDequeCtl(std.Layout16Block112* self)
   {
-    *(void**)(self) = mbg(self);
+    *(void**)(self) = NewDequeHeadNode(self);
   }
   
   unsafe internal static std.StlDequeNode** DequeRootMapPtr(std.Layout16Block049* self)
@@ -414,7 +414,7 @@ internal partial class Module1
   
   unsafe internal static void ResetSliceCtl(std.Layout16Block103* self)
   {
-    *(void**)(self) = lzy(self);
+    *(void**)(self) = NewRbHeadNode(self);
   }
   
   unsafe internal static std.StlSliceElem** SliceRootSizePtr(std.Layout16Block040* self)
@@ -454,7 +454,7 @@ internal partial class Module1
   
   unsafe internal static std.Layout8Block127* ClearLinkNode(std.Layout8Block127* self)
   {
-    mce((std.StlFreeNode*)self);
+    InitEmptyFreeNode((std.StlFreeNode*)self);
     return (self);
   }
   
@@ -506,7 +506,7 @@ internal partial class Module1
   
   unsafe internal static std.StlVecIter* ClearVecIter(std.StlVecIter* self)
   {
-    mck((std.StlFreeHead*)self);
+    InitEmptyFreeHead((std.StlFreeHead*)self);
     return (self);
   }
   
@@ -558,7 +558,7 @@ internal partial class Module1
   
   unsafe internal static std.StlDequeIter* ClearDequeIter(std.StlDequeIter* self)
   {
-    mcu((std.ctp*)self);
+    InitEmptyDequeCtl((std.ctp*)self);
     return (self);
   }
   
@@ -598,7 +598,7 @@ internal partial class Module1
     void* _Ptr_1;
     if (_Bytes_2 >= 4096)
     {
-      _Ptr_1 = mqf(_Bytes_2);
+      _Ptr_1 = AllocateAligned(_Bytes_2);
     }
     else if (_Bytes_2 != 0)
     {
@@ -613,7 +613,7 @@ internal partial class Module1
   
   unsafe internal static void DeallocateVecElems(std.StlVecAlloc* self, std.StlVecRef* _Ptr, ulong _Count)
   {
-    mga(_Ptr, _Count * 0x48);
+    Deallocate(_Ptr, _Count * 0x48);
   }
   
   unsafe internal static std.Block16Part24* AsTupleHead(std.StorageSlot029* self)
@@ -633,7 +633,7 @@ internal partial class Module1
   
   unsafe internal static std.Layout8Block122* ClearHashIter(std.Layout8Block122* self)
   {
-    mdc((std.StlFreeAlloc*)self);
+    InitEmptyFreeAlloc((std.StlFreeAlloc*)self);
     return (self);
   }
   
@@ -685,7 +685,7 @@ internal partial class Module1
   
   unsafe internal static std.Layout8Block121* ClearStrIter(std.Layout8Block121* self)
   {
-    mdk((std.StlFreeCtl*)self);
+    InitEmptyFreeCtl((std.StlFreeCtl*)self);
     return (self);
   }
   
@@ -711,7 +711,7 @@ internal partial class Module1
   
   unsafe internal static std.StlSliceIter* ClearSliceIter(std.StlSliceIter* self)
   {
-    mdp((std.StlFreeTree*)self);
+    InitEmptyFreeTree((std.StlFreeTree*)self);
     return (self);
   }
   
@@ -731,7 +731,7 @@ internal partial class Module1
     void* _Ptr_2;
     if (_Bytes_3 >= 4096)
     {
-      _Ptr_2 = mqf(_Bytes_3);
+      _Ptr_2 = AllocateAligned(_Bytes_3);
     }
     else if (_Bytes_3 != 0)
     {
@@ -746,7 +746,7 @@ internal partial class Module1
   
   unsafe internal static void DeallocateRbNodes(std.StlRbBase* self, std.StlSliceElem* _Ptr, ulong _Count)
   {
-    mga(_Ptr, _Count * 0x28);
+    Deallocate(_Ptr, _Count * 0x28);
   }
   
   unsafe internal static std.StlSliceElem** AsSliceElemPtr(std.Layout16Block103* self)
@@ -781,7 +781,7 @@ internal partial class Module1
     void* _Ptr_3;
     if (_Bytes_4 >= 4096)
     {
-      _Ptr_3 = mqf(_Bytes_4);
+      _Ptr_3 = AllocateAligned(_Bytes_4);
     }
     else if (_Bytes_4 != 0)
     {
@@ -796,7 +796,7 @@ internal partial class Module1
   
   unsafe internal static void DeallocateTreeNodes(std.StlTreeAlloc* self, std.StlTreeNode* _Ptr, ulong _Count)
   {
-    mga(_Ptr, _Count * 0x28);
+    Deallocate(_Ptr, _Count * 0x28);
   }
   
   unsafe internal static std.Block16Part004* AsTreeHeadAlt(std.Layout16Block102* self)
@@ -814,7 +814,7 @@ internal partial class Module1
     void* _Ptr_4;
     if (_Bytes_5 >= 4096)
     {
-      _Ptr_4 = mqf(_Bytes_5);
+      _Ptr_4 = AllocateAligned(_Bytes_5);
     }
     else if (_Bytes_5 != 0)
     {
@@ -829,7 +829,7 @@ internal partial class Module1
   
   unsafe internal static void DeallocatePtrElems(std.StlPtrAlloc* self, std.StlPtrElem* _Ptr, ulong _Count)
   {
-    mga(_Ptr, _Count * 0x18);
+    Deallocate(_Ptr, _Count * 0x18);
   }
   
   unsafe internal static std.ctp* InitDequeCtl(std.ctp* self, std.StlDequeNode* _Pnode, std.Block16Part014* _Plist)
@@ -848,7 +848,7 @@ internal partial class Module1
     void* _Ptr_5;
     if (_Bytes_6 >= 4096)
     {
-      _Ptr_5 = mqf(_Bytes_6);
+      _Ptr_5 = AllocateAligned(_Bytes_6);
     }
     else if (_Bytes_6 != 0)
     {
@@ -863,7 +863,7 @@ internal partial class Module1
   
   unsafe internal static void DeallocateDequeNodes(std.StlDequeAlloc* self, std.StlDequeNode* _Ptr, ulong _Count)
   {
-    mga(_Ptr, _Count * 0xe8);
+    Deallocate(_Ptr, _Count * 0xe8);
   }
   
   unsafe internal static std.Block16Part014* AsDequeHeadAlt(std.Layout16Block112* self)
@@ -892,7 +892,7 @@ internal partial class Module1
     void* _Ptr_6;
     if (_Bytes_7 >= 4096)
     {
-      _Ptr_6 = mqf(_Bytes_7);
+      _Ptr_6 = AllocateAligned(_Bytes_7);
     }
     else if (_Bytes_7 != 0)
     {
@@ -907,7 +907,7 @@ internal partial class Module1
   
   unsafe internal static void DeallocatePairNodes(std.StlPairAlloc* self, std.StlPairNode* _Ptr, ulong _Count)
   {
-    mga(_Ptr, _Count * 0x30);
+    Deallocate(_Ptr, _Count * 0x30);
   }
   
   unsafe internal static std.StlFreeTree* InitFreeTree(std.StlFreeTree* self, std.StlSliceElem* _Pnode, std.Block16Part005* _Plist)
@@ -1017,7 +1017,7 @@ internal partial class Module1
   
   unsafe internal static std.StlCmpNode* InitCmpNode(std.StlCmpRef* self, std.StlCmpNode* node, uint* _Keyval)
   {
-    mpy(self, node, _Keyval);
+    ConstructUIntSetNode(self, node, _Keyval);
     return node;
   }
   
@@ -1090,7 +1090,7 @@ internal partial class Module1
   {
     if (_Bytes >= 4096)
     {
-      return mqf(_Bytes);
+      return AllocateAligned(_Bytes);
     }
     if (_Bytes != 0)
     {
@@ -1190,7 +1190,7 @@ internal partial class Module1
   
   unsafe internal static void ReleaseListNode(std.StlNodeAlloc* _Al, std.StlListNode* _Ptr)
   {
-    mga(_Ptr, 0x28);
+    Deallocate(_Ptr, 0x28);
   }
   
   unsafe internal static std.StlListHead* IdentityListHead(std.StlListHead* _Val)
@@ -1200,7 +1200,7 @@ internal partial class Module1
   
   unsafe internal static void ReleaseTreeNode(std.StlTreeAlloc* _Al, std.StlTreeNode* _Ptr)
   {
-    mga(_Ptr, 0x28);
+    Deallocate(_Ptr, 0x28);
   }
   
   unsafe internal static std.Block16Part004* IdentityTreeHead(std.Block16Part004* _Val)
@@ -1216,7 +1216,7 @@ internal partial class Module1
   
   unsafe internal static void ReleaseDequeNode(std.StlDequeAlloc* _Al, std.StlDequeNode* _Ptr)
   {
-    mga(_Ptr, 0xe8);
+    Deallocate(_Ptr, 0xe8);
   }
   
   unsafe internal static std.Block16Part014* IdentityDequeHead(std.Block16Part014* _Val)
@@ -1239,7 +1239,7 @@ internal partial class Module1
   
   unsafe internal static void ReleaseHashEntry(std.StlHashAlloc* _Al, std.StlHashEntry* _Ptr)
   {
-    mga(_Ptr, 0x28);
+    Deallocate(_Ptr, 0x28);
   }
   
   unsafe internal static std.StlHashHead* IdentityHashHead(std.StlHashHead* _Val)
@@ -1255,7 +1255,7 @@ internal partial class Module1
   
   unsafe internal static void ReleaseStrElem(std.StlStrHead* _Al, std.StlStrElem* _Ptr)
   {
-    mga(_Ptr, 0x38);
+    Deallocate(_Ptr, 0x38);
   }
   
   unsafe internal static std.StlStrAlloc* IdentityStrAlloc(std.StlStrAlloc* _Val)
@@ -1265,7 +1265,7 @@ internal partial class Module1
   
   unsafe internal static void ReleaseSliceElem(std.StlRbBase* _Al, std.StlSliceElem* _Ptr)
   {
-    mga(_Ptr, 0x28);
+    Deallocate(_Ptr, 0x28);
   }
   
   [return: MarshalAs(UnmanagedType.U1)]

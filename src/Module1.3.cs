@@ -4,22 +4,22 @@ internal unsafe partial class Module1
 {
     internal static bool WxStringEquals(wxString* s1, wxString* s2)
     {
-        return pir(s1, s2, true);
+        return WxStringIsSameAs(s1, s2, true);
     }
 
     internal static bool WxStringNotEquals(wxString* s1, wxString* s2)
     {
-        return !pir(s1, s2, true);
+        return !WxStringIsSameAs(s1, s2, true);
     }
 
     internal static bool WxStringLess(wxString* s1, wxString* s2)
     {
-        return piq(s1, s2) < 0;
+        return WxStringCmp(s1, s2) < 0;
     }
 
     internal static void* ReleaseWxString(wxString* self, uint flags)
     {
-        oyc(self);
+        WxStringDestroy(self);
         if ((flags & 1U) != 0U)
             delete((void*)self, 48UL);
         return (void*)self;
@@ -172,12 +172,12 @@ internal unsafe partial class Module1
 
     internal static void ResetDyeContainer(std.dye* self)
     {
-        nec((std.Layout16Block051*)self);
+        ClearTreeNodes((std.Layout16Block051*)self);
     }
 
     internal static void* ReleaseUIGroup(UIGroup* self, uint flags)
     {
-        ncm(self);
+        UIGroupDestroy(self);
         if ((flags & 1U) != 0U)
             delete((void*)self, 88UL);
         return (void*)self;
@@ -185,7 +185,7 @@ internal unsafe partial class Module1
 
     internal static void* ReleaseCmdLineParser(wxCmdLineParser* self, uint flags)
     {
-        pqf(self);
+        wxCmdLineParserDestroy(self);
         if ((flags & 1U) != 0U)
             delete((void*)self, 8UL);
         return (void*)self;
@@ -193,12 +193,12 @@ internal unsafe partial class Module1
 
     internal static char* ReadFileVersionPrimary(ReadFileVersion* self, char* file)
     {
-        return ncu(self, file, ReadFileVersion.TypeOfVersion.FILE_VERSION);
+        return ReadVersion(self, file, ReadFileVersion.TypeOfVersion.FILE_VERSION);
     }
 
     internal static char* ReadFileVersionSecondary(ReadFileVersion* self, char* file)
     {
-        return ncu(self, file, ReadFileVersion.TypeOfVersion.FIERY_SAVE_VERSION);
+        return ReadVersion(self, file, ReadFileVersion.TypeOfVersion.FIERY_SAVE_VERSION);
     }
 
     internal static bool PageIteratorNotEquals(std.Block8Part093* self, std.Block8Part093* _Right)
@@ -226,7 +226,7 @@ internal unsafe partial class Module1
     {
         std.dys* vector = *(std.dys**)self;
         std.jd tag = new std.jd();
-        return oir(_Dest, _Count, (std.edp*)vector, tag);
+        return ValueConstructPages(_Dest, _Count, (std.edp*)vector, tag);
     }
 
     internal static std.ap.__l2.dxb* AssignIteratorOwner(std.ap.__l2.dxb* self, std.dys* _This)
@@ -237,7 +237,7 @@ internal unsafe partial class Module1
 
     internal static void ClearPageContainer(std.dys* self)
     {
-        ngw(self);
+        ClearVector(self);
     }
 
     internal static bool NodeIteratorNotEquals(std.Layout8Block120* self, std.Layout8Block120* _Right)
@@ -274,7 +274,7 @@ internal unsafe partial class Module1
 
     internal static void AddLayoutPointer(std.dwc* self, CLayout** _Val)
     {
-        nee(self, _Val);
+        LayoutVectorAppend(self, _Val);
     }
 
     internal static std.dwo* LayoutAtOffset(std.dzf* self, ulong _Pos)
@@ -284,7 +284,7 @@ internal unsafe partial class Module1
 
     internal static void ClearLayoutList(std.dzk* self)
     {
-        nix(self);
+        ClearVector(self);
     }
 
     internal static bool TreeIteratorNotEquals(std.dxh* self, std.dxh* _Right)
@@ -321,63 +321,63 @@ internal unsafe partial class Module1
 
     internal static void ClearTuContainer(std.tu* self)
     {
-        nke(self);
+        ClearVector(self);
     }
 
     internal static void ClearDxtContainer(std.dxt* self)
     {
-        nkr(self);
+        ClearVector(self);
     }
 
     internal static void ClearBnhContainer(std.bnh* self)
     {
-        nky(self);
+        ClearVector(self);
     }
 
     internal static std.ng* AssignNgContainer(std.ng* self, std.ng* _Right)
     {
-        nkp((std.StlHashRoot*)self, (std.StlHashRoot*)_Right);
+        AssignPointerVector((std.StlHashRoot*)self, (std.StlHashRoot*)_Right);
         return self;
     }
 
     internal static void AddStringToList(std.ls* self, wxString* _Val)
     {
-        nfv(self, _Val);
+        StringVectorAppend(self, _Val);
     }
 
     internal static void ClearStringList(std.ls* self)
     {
-        nle(self);
+        ClearStringVector(self);
     }
 
     internal static void ReleaseEakNodes(std.StorageSlot119* self)
     {
-        pnn((std.StorageSlot102*)self);
+        DestroyTree((std.StorageSlot102*)self);
     }
 
     internal static void ReleaseEalNodes(std.StorageSlot111* self)
     {
-        pno((std.StorageSlot091*)self);
+        DestroyTree((std.StorageSlot091*)self);
     }
 
     internal static void ReleaseEamNodes(std.StorageSlot121* self)
     {
-        pnq((std.StorageSlot104*)self);
+        DestroyTree((std.StorageSlot104*)self);
     }
 
     internal static void ReleaseEanNodes(std.StorageSlot120* self)
     {
-        pnp((std.StorageSlot103*)self);
+        DestroyTree((std.StorageSlot103*)self);
     }
 
     internal static void ReleaseEaoNodes(std.StorageSlot109* self)
     {
-        pnr((std.StorageSlot089*)self);
+        DestroyTree((std.StorageSlot089*)self);
     }
 
     internal static void ReleaseEapNodes(std.StorageSlot108* self)
     {
-        pns((std.StorageSlot088*)self);
+        DestroyTree((std.StorageSlot088*)self);
     }
 
     internal static CVueFieryRegistryInfo* IdentityRegistryInfo(CVueFieryRegistryInfo* _Val)
@@ -450,7 +450,7 @@ internal unsafe partial class Module1
     internal static CPageInfo* CopyPagesFromRange(std.dys* self, CPageInfo* _Dest, ulong _Count)
     {
         std.jd tag = new std.jd();
-        return oir(_Dest, _Count, (std.edp*)self, tag);
+        return ValueConstructPages(_Dest, _Count, (std.edp*)self, tag);
     }
 
     internal static ulong GetPageMaxSize(std.dys* self)
@@ -460,7 +460,7 @@ internal unsafe partial class Module1
 
     internal static void ReleasePageNodes(std.Layout16Block083* self)
     {
-        mga(*(void**)self, 96UL);
+        Deallocate(*(void**)self, 96UL);
     }
 
     internal static bool NodeIteratorEquals(std.Layout8Block120* self, std.Layout8Block120* _Right)
@@ -470,7 +470,7 @@ internal unsafe partial class Module1
 
     internal static std.dyw* ClearNodeContainer(std.dyw* self)
     {
-        nrs((std.efd*)self);
+        ClearNodePointer((std.efd*)self);
         return self;
     }
 
@@ -497,7 +497,7 @@ internal unsafe partial class Module1
 
     internal static void ReleaseNodeBuffer48(std.Layout16Block056* self)
     {
-        mga(*(void**)self, 48UL);
+        Deallocate(*(void**)self, 48UL);
     }
 
     internal static std.ebf** GetNodeHeadLink(std.dyy* self)
@@ -512,7 +512,7 @@ internal unsafe partial class Module1
 
     internal static std.dyz* ClearListContainer(std.dyz* self)
     {
-        nrx((std.eff*)self);
+        ClearNodePointer((std.eff*)self);
         return self;
     }
 
@@ -539,7 +539,7 @@ internal unsafe partial class Module1
 
     internal static void ReleaseListBuffer48(std.Layout16Block055* self)
     {
-        mga(*(void**)self, 48UL);
+        Deallocate(*(void**)self, 48UL);
     }
 
     internal static std.ebj** GetListHeadLink(std.dzb* self)
@@ -554,7 +554,7 @@ internal unsafe partial class Module1
 
     internal static void ReleaseTreeBuffer128(std.Layout16Block114* self)
     {
-        mga(*(void**)self, 128UL);
+        Deallocate(*(void**)self, 128UL);
     }
 
     internal static CLayout*** GetLayoutArrayPointer(std.Block24Part031* self)
@@ -579,7 +579,7 @@ internal unsafe partial class Module1
             size = ulong.MaxValue;
         void* memory;
         if (size >= 4096UL)
-            memory = mqf(size);
+            memory = AllocateAligned(size);
         else if (size != 0UL)
             memory = @new(size);
         else
@@ -589,7 +589,7 @@ internal unsafe partial class Module1
 
     internal static void FreeLayoutArray(std.dwm* self, CLayout** _Ptr, ulong _Count)
     {
-        mga((void*)_Ptr, _Count * 8UL);
+        Deallocate((void*)_Ptr, _Count * 8UL);
     }
 
     internal static std.dwo** GetDwoArrayPointer(std.Block24Part085* self)
@@ -675,12 +675,12 @@ internal unsafe partial class Module1
 
     internal static void ReleaseTreeNodeBuffer96(std.Layout16Block113* self)
     {
-        mga(*(void**)self, 96UL);
+        Deallocate(*(void**)self, 96UL);
     }
 
     internal static std.dzo* FindMapEntryByKey(std.Layout16Block050* self, std.dzo* result, wxString* _Keyval)
     {
-        *(void**)result = obu(self, _Keyval);
+        *(void**)result = FindStringMapNode(self, _Keyval);
         return result;
     }
 
@@ -691,7 +691,7 @@ internal unsafe partial class Module1
 
     internal static std.dzu* ClearMapContainer(std.dzu* self)
     {
-        ntc((std.efu*)self);
+        ClearNodePointer((std.efu*)self);
         return self;
     }
 
@@ -718,7 +718,7 @@ internal unsafe partial class Module1
 
     internal static void ReleaseMapBuffer48(std.Layout16Block065* self)
     {
-        mga(*(void**)self, 48UL);
+        Deallocate(*(void**)self, 48UL);
     }
 
     internal static std.ecn** GetMapHeadLink(std.Layout16Block002* self)
@@ -733,7 +733,7 @@ internal unsafe partial class Module1
 
     internal static void ReleaseBteBuffer72(std.Layout16Block066* self)
     {
-        mga(*(void**)self, 72UL);
+        Deallocate(*(void**)self, 72UL);
     }
 
     internal static std.bte** GetBteSecondPointer(std.Layout16Block003* self)
@@ -763,7 +763,7 @@ internal unsafe partial class Module1
 
     internal static bool WxStringLessThan(std.bvd* self, wxString* _Left, wxString* _Right)
     {
-        return piq(_Left, _Right) < 0;
+        return WxStringCmp(_Left, _Right) < 0;
     }
 
     internal static ulong GetMaxStringCount(std.ug* self)
@@ -783,7 +783,7 @@ internal unsafe partial class Module1
             size = ulong.MaxValue;
         void* memory;
         if (size >= 4096UL)
-            memory = mqf(size);
+            memory = AllocateAligned(size);
         else if (size != 0UL)
             memory = @new(size);
         else
@@ -793,7 +793,7 @@ internal unsafe partial class Module1
 
     internal static bool KiLessThan(std.btg* self, std.StlKeyRef* _Left, std.StlKeyRef* _Right)
     {
-        return nga(_Left, _Right) < 0;
+        return StdStringCompare(_Left, _Right) < 0;
     }
 
     internal static std.eda* IdentityEdaAllocator(std.eda* self, std.eda* _Al)
@@ -833,7 +833,7 @@ internal unsafe partial class Module1
 
     internal static void CopyStringRange(std.ls* self, wxString* _First, wxString* _Last, wxString* _Dest)
     {
-        odz(_First, _Last, _Dest, (std.edl*)self);
+        CopyConstructStrings(_First, _Last, _Dest, (std.edl*)self);
     }
 
     internal static ulong GetStringMaxSize(std.ls* self)
@@ -848,7 +848,7 @@ internal unsafe partial class Module1
             size = ulong.MaxValue;
         void* memory;
         if (size >= 4096UL)
-            memory = mqf(size);
+            memory = AllocateAligned(size);
         else if (size != 0UL)
             memory = @new(size);
         else
@@ -858,7 +858,7 @@ internal unsafe partial class Module1
 
     internal static void FreeWxStringArray(std.edl* self, wxString* _Ptr, ulong _Count)
     {
-        mga((void*)_Ptr, _Count * 48UL);
+        Deallocate((void*)_Ptr, _Count * 48UL);
     }
 
     internal static sbyte* GetDataBufferPointer(kj.Data* self)
@@ -916,7 +916,7 @@ internal unsafe partial class Module1
 
     internal static void CopyPageRange(std.dys* self, CPageInfo* _First, CPageInfo* _Last, CPageInfo* _Dest)
     {
-        oeb(_First, _Last, _Dest, (std.edp*)self);
+        CopyConstructPages(_First, _Last, _Dest, (std.edp*)self);
     }
 
     internal static std.cev** GetCevArrayPointer(std.Layout16Block083* self)
@@ -926,7 +926,7 @@ internal unsafe partial class Module1
 
     internal static void ReleaseCevNode(std.Layout16Block083* self, std.cev* _Pnode)
     {
-        mga((void*)_Pnode, 96UL);
+        Deallocate((void*)_Pnode, 96UL);
     }
 
     internal static std.cew* CopyCewIterator(std.Layout16Block020* self, std.cew* result)
@@ -947,7 +947,7 @@ internal unsafe partial class Module1
 
     internal static std.Layout8Block120* ClearNodeContainerAlt(std.Layout8Block120* self)
     {
-        nrs((std.efd*)self);
+        ClearNodePointer((std.efd*)self);
         return self;
     }
 
@@ -969,7 +969,7 @@ internal unsafe partial class Module1
 
     internal static void ReleaseNodeNode(std.Layout16Block056* self, std.ebf* _Pnode)
     {
-        mga((void*)_Pnode, 48UL);
+        Deallocate((void*)_Pnode, 48UL);
     }
 
     internal static std.Block16Part21* CastToEdtBase(std.StorageSlot025* self)
@@ -984,7 +984,7 @@ internal unsafe partial class Module1
 
     internal static std.Layout8Block119* ClearListContainerAlt(std.Layout8Block119* self)
     {
-        nrx((std.eff*)self);
+        ClearNodePointer((std.eff*)self);
         return self;
     }
 
@@ -1006,7 +1006,7 @@ internal unsafe partial class Module1
 
     internal static void ReleaseListNode(std.Layout16Block055* self, std.ebj* _Pnode)
     {
-        mga((void*)_Pnode, 48UL);
+        Deallocate((void*)_Pnode, 48UL);
     }
 
     internal static std.ebo* GetTreeNodeTailValue(std.ebn* self)
@@ -1021,7 +1021,7 @@ internal unsafe partial class Module1
 
     internal static void ReleaseTreeNode(std.Layout16Block114* self, std.edu* _Pnode)
     {
-        mga((void*)_Pnode, 128UL);
+        Deallocate((void*)_Pnode, 128UL);
     }
 
     internal static std.ebn* CopyTreeNodeIterator(std.Layout16Block051* self, std.ebn* result)
@@ -1141,7 +1141,7 @@ internal unsafe partial class Module1
 
     internal static void FreeSbytePointerArray(std.eed* self, sbyte** _Ptr, ulong _Count)
     {
-        mga((void*)_Ptr, _Count * 8UL);
+        Deallocate((void*)_Ptr, _Count * 8UL);
     }
 
     internal static std.StorageSlot011* CastToEejBase(std.StorageSlot083* self)
@@ -1172,7 +1172,7 @@ internal unsafe partial class Module1
 
     internal static void ReleaseTreeNodeNode(std.Layout16Block113* self, std.ece* _Pnode)
     {
-        mga((void*)_Pnode, 96UL);
+        Deallocate((void*)_Pnode, 96UL);
     }
 
     internal static wxString* GetWxStringFromPair(std.Layout16Block050* self, std.dzp* _Val)
@@ -1202,7 +1202,7 @@ internal unsafe partial class Module1
 
     internal static std.Layout8Block129* ClearMapContainerAlt(std.Layout8Block129* self)
     {
-        ntc((std.efu*)self);
+        ClearNodePointer((std.efu*)self);
         return self;
     }
 
@@ -1224,7 +1224,7 @@ internal unsafe partial class Module1
 
     internal static void ReleaseMapNode(std.Layout16Block065* self, std.ecn* _Pnode)
     {
-        mga((void*)_Pnode, 48UL);
+        Deallocate((void*)_Pnode, 48UL);
     }
 
     internal static std.bte** GetBteArrayPointerAlt(std.Layout16Block066* self)
@@ -1244,7 +1244,7 @@ internal unsafe partial class Module1
 
     internal static void ReleaseBteNode(std.Layout16Block066* self, std.bte* _Pnode)
     {
-        mga((void*)_Pnode, 72UL);
+        Deallocate((void*)_Pnode, 72UL);
     }
 
     internal static std.eeq* CopyEeqIterator(std.Layout16Block003* self, std.eeq* result)
@@ -1279,7 +1279,7 @@ internal unsafe partial class Module1
 
     internal static void FreeKiArray(std.cgc* self, std.StlKeyRef* _Ptr, ulong _Count)
     {
-        mga((void*)_Ptr, _Count * 32UL);
+        Deallocate((void*)_Ptr, _Count * 32UL);
     }
 
     internal static ulong GetEdpMaxCount(std.edp* allocator)

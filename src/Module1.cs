@@ -3,11 +3,11 @@ internal partial class Module1
 {
 internal static unsafe sbyte* strchr(sbyte* _String, int _Ch)
 {
-return vov(_String, _Ch);
+return CrtStrchr(_String, _Ch);
 }
 internal static unsafe sbyte* strstr(sbyte* _String, sbyte* _SubString)
 {
-return vow(_String, _SubString);
+return CrtStrstr(_String, _SubString);
 }
 internal static unsafe int DeleteFile( char*  lpFileName)
 {
@@ -137,17 +137,17 @@ return @this;
 }
 internal static unsafe kz* FormatArgStringInit( kz* @this,  wxString* value,  wxFormatString* fmt, uint index)
 {
-oxo(((kv*)@this), value, fmt, index);
+InitStringArgNormalizer(((kv*)@this), value, fmt, index);
 return @this;
 }
 internal static unsafe la* FormatArgCStrDataInit( la* @this,  wxCStrData* value,  wxFormatString* fmt, uint index)
 {
-oxp(((kw*)@this), value, fmt, index);
+InitCStrDataArgNormalizer(((kw*)@this), value, fmt, index);
 return @this;
 }
 internal static unsafe lb* FormatArgWCharInit(lb* @this,  char* value,  wxFormatString* fmt, uint index)
 {
-lsr(((cck*)@this), value, fmt, index);
+InitWCharArgNormalizer(((cck*)@this), value, fmt, index);
 return @this;
 }
 internal static unsafe std.lq* ReturnSelf( std.lq* @this)
@@ -244,20 +244,20 @@ return (wxString*)pair;
 }
 internal static unsafe void MsgCatalogMapPairDestroy( wxTranslations.wxMsgCatalogMap_wxImplementation_Pair* @this)
 {
-oyc(((wxString*)@this));
+WxStringDestroy(((wxString*)@this));
 }
 internal static unsafe wxString* wxGetTranslation( wxString* str,  wxString* domain,  wxString* context)
 {
- wxTranslations* trans = pde();
+ wxTranslations* trans = wxTranslationsGet();
 if (trans != null)
 {
- wxString* domain_translated = pdf(trans, str, domain, context);
+ wxString* domain_translated = wxTranslationsGetTranslatedString(trans, str, domain, context);
 if (domain_translated != null)
 {
 return domain_translated;
 }
 }
-return pdg(str);
+return wxTranslationsGetUntranslatedString(str);
 }
 internal static unsafe wxArraySpins.reverse_iterator* SpinsReverseIteratorAssign(wxArraySpins.reverse_iterator* @this, wxArraySpins.reverse_iterator* it)
 {
@@ -271,13 +271,13 @@ return @this;
 }
 internal static unsafe void CmpRefDestroy( StlCmpRef* @this)
 {
-lnz(((Layout16Block040*)@this));
+DestroyUIntSet(((Layout16Block040*)@this));
 }
 internal static unsafe void DeleteTempFile( sbyte* file,  [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool freeit)
 {
 if (file != null)
 {
-if ((pad(wxGetApp()) & 1)==0)
+if ((GetTempFileFlags(wxGetApp()) & 1)==0)
 {
 remove(file);
 }
@@ -290,28 +290,28 @@ free((void*)file);
 internal static unsafe _iobuf* OpenTempFile(void* PDFStateProxy, sbyte* mode)
 {
 fc_TmpFileStruct_t* TmpFileStruct = (fc_TmpFileStruct_t*)PDFGetPrivatePtr(PDFStateProxy);
-return lkf(PDFStateProxy, mode, TmpFileStruct);
+return OpenUniqueTempFile(PDFStateProxy, mode, TmpFileStruct);
 }
 internal static unsafe _iobuf* OpenTempFileAtPath(void* PDFStateProxy, sbyte* mode, sbyte* path)
 {
 fc_TmpFileStruct_t* TmpFileStruct = (fc_TmpFileStruct_t*)PDFGetPrivatePtr(PDFStateProxy);
-return lkf(PDFStateProxy, mode, TmpFileStruct);
+return OpenUniqueTempFile(PDFStateProxy, mode, TmpFileStruct);
 }
 internal static unsafe void CloseTempFile(void* PDFStateProxy, _iobuf* fp)
 {
 fc_TmpFileStruct_t* TmpFileStruct = (fc_TmpFileStruct_t*)PDFGetPrivatePtr(PDFStateProxy);
-lkg(PDFStateProxy, fp, TmpFileStruct);
+CloseAndDeleteTempFile(PDFStateProxy, fp, TmpFileStruct);
 }
 internal static unsafe void* RegKeyDeletingDestructor( wxRegKey* this_arg, uint flags)
 {
-pdi(this_arg);
+wxRegKeyDestroy(this_arg);
 if ((flags & 1) != 0)
 delete(this_arg, 80);
 return this_arg;
 }
 internal static unsafe void* DirDeletingDestructor( wxDir* this_arg, uint flags)
 {
-pal(this_arg);
+wxDirDestroy(this_arg);
 if ((flags & 1) != 0)
 delete(this_arg, 8);
 return this_arg;
@@ -350,7 +350,7 @@ return ((1));
 }
 internal static unsafe void* PDFRipDeletingDestructor( PDFRip* this_arg, uint flags)
 {
-pep(this_arg);
+PDFRipDestroy(this_arg);
 if ((flags & 1) != 0)
 delete(this_arg, 168);
 return this_arg;
@@ -377,24 +377,24 @@ etlDestroyPersistentInfo(((void**)this_arg));
 }
 internal static unsafe void* AllocateMemory(int size)
 {
-return pds(((ulong)size));
+return malloc(((ulong)size));
 }
 internal static unsafe void* VueWaveDeletingDestructor( CVueWave* this_arg, uint flags)
 {
-pee(this_arg);
+VueWaveDestroy(this_arg);
 if ((flags & 1) != 0)
 delete(this_arg, 336);
 return this_arg;
 }
 internal static unsafe int ConvertPDFToBmp(CFileConvertPDFToBMP* this_arg, eFileTypes fileType, char* pDocName, bool* outFlag)
 {
-if (pae(wxGetApp()))
+if (UsesFirstPdfRoute(wxGetApp()))
 {
-return lmc(this_arg, fileType, pDocName, outFlag);
+return ConvertPDFToBmpFirstRoute(this_arg, fileType, pDocName, outFlag);
 }
 else
 {
-return lln(this_arg, fileType, pDocName, outFlag);
+return ConvertPDFToBmpSecondRoute(this_arg, fileType, pDocName, outFlag);
 }
 }
 internal static unsafe int OfficeToBmpNoOp(CFileConvertOfficeToBmp* this_arg)
@@ -403,7 +403,7 @@ return ((1));
 }
 internal static unsafe int OfficeToBmpConvert(CFileConvertOfficeToBmp* this_arg, eFileTypes filetype)
 {
-return lkv(((CFileConvert*)this_arg), filetype);
+return OfficeConvertToBmp(((CFileConvert*)this_arg), filetype);
 }
 internal static unsafe int OfficeToBmpNoOp2(CFileConvertOfficeToBmp* this_arg)
 {
@@ -423,15 +423,15 @@ return (e.__l19.NameElement_t*)(*(long*)@this + (long)(_Pos * 16));
 }
 internal static unsafe void NameVectorPushBack(std.qi* @this, e.__l19.NameElement_t* _Val)
 {
-lmw(@this, _Val);
+NameVectorAppend(@this, _Val);
 }
 internal static unsafe void NameVectorDestroy(std.qi* @this)
 {
-lqr(@this);
+FreeNameVector(@this);
 }
 internal static unsafe void MutexRefDestroy( StlMutexRef* @this)
 {
-lrh(@this);
+DestroyMutex(@this);
 }
 internal static unsafe sbyte* CharVectorAt(std.tx* @this, ulong _Pos)
 {
@@ -444,7 +444,7 @@ return @this;
 }
 internal static unsafe void CharVectorDestroy(std.tx* @this)
 {
-lrr(@this);
+FreeCharVector(@this);
 }
 internal static unsafe uint* UIntVectorAt(std.ug* @this, ulong _Pos)
 {
@@ -452,7 +452,7 @@ return (uint*)(*(long*)@this + (long)(_Pos * 4));
 }
 internal static unsafe void UIntVectorDestroy(std.ug* @this)
 {
-lrt(@this);
+FreeUIntVector(@this);
 }
 internal static unsafe std.ui* ResetPointer(std.ui* @this)
 {
@@ -461,12 +461,12 @@ return @this;
 }
 internal static unsafe StlCmpRef* CmpRefCopyAssign(StlCmpRef* @this,  StlCmpRef* _Right)
 {
-lsp(((Layout16Block040*)@this), ((Layout16Block040*)_Right));
+CopyAssignUIntSet(((Layout16Block040*)@this), ((Layout16Block040*)_Right));
 return @this;
 }
 internal static unsafe StlCmpRef* CmpRefMoveAssign( StlCmpRef* @this,  StlCmpRef* _Right)
 {
-lsq(((Layout16Block040*)@this), ((Layout16Block040*)_Right));
+MoveAssignUIntSet(((Layout16Block040*)@this), ((Layout16Block040*)_Right));
 return @this;
 }
 internal static unsafe void StringBufferFree( wxString.fw* @this)
@@ -480,20 +480,20 @@ return @this;
 }
 internal static unsafe bpu* FormatArgWCharInit(bpu* @this,  char* value, wxFormatString* fmt, uint index)
 {
-lsr(((cck*)@this), value, fmt, index);
+InitWCharArgNormalizer(((cck*)@this), value, fmt, index);
 return @this;
 }
 internal static unsafe void ReleaseDataHolderA(lj* @this)
 {
-lta(@this);
+DecRefDataHolderA(@this);
 }
 internal static unsafe void ReleaseDataHolderB(kj* @this)
 {
-ltd(@this);
+DecRefDataHolderB(@this);
 }
 internal static unsafe StlKeyRef* KeyRefAssign(StlKeyRef* @this, StlKeyRef* _Right)
 {
-return lou(@this, _Right);
+return StdStringAssign(@this, _Right);
 }
 internal static unsafe StlStringAlloc* StringAllocSelf( StlStringAlloc* @this)
 {
@@ -501,25 +501,25 @@ return @this;
 }
 internal static unsafe void* RecursiveMutexDeletingDestructor( boost.recursive_mutex* @this, uint flags)
 {
-ozw(@this);
+DestroyMutex(@this);
 if ((flags & 1) != 0)
 delete(@this, 24);
 return @this;
 }
 internal static unsafe void* MutexRefDeletingDestructor( StlMutexRef* @this, uint flags)
 {
-lrh(@this);
+DestroyMutex(@this);
 if ((flags & 1) != 0)
 delete(@this, 24);
 return @this;
 }
 internal static unsafe void StorageSlot115Destroy( StorageSlot115* @this)
 {
-pbr(((StorageSlot098*)@this));
+DestroyTree(((StorageSlot098*)@this));
 }
 internal static unsafe void StorageSlot118Destroy( StorageSlot118* @this)
 {
-pbs(((StorageSlot101*)@this));
+DestroyTree(((StorageSlot101*)@this));
 }
 internal static unsafe void EmptyTagDestroy( StlEmptyTag* @this)
 {
@@ -566,7 +566,7 @@ _Nbytes = ((ulong.MaxValue));
 void* raw;
 if (_Nbytes >= 4096)
 {
-raw = mqf(_Nbytes);
+raw = AllocateAligned(_Nbytes);
 }
 else if (_Nbytes != 0)
 {
@@ -594,7 +594,7 @@ return result;
 }
 internal static unsafe void NameDeallocate( StlAllocTag* @this,  e.__l19.NameElement_t* _Ptr, ulong _Count)
 {
-mga(((void*)_Ptr), _Count * 16);
+Deallocate(((void*)_Ptr), _Count * 16);
 }
 internal static unsafe StlNodeAlloc* NodeAllocCopy( StlNodeAlloc* @this,  StlNodeAlloc* _Al)
 {
@@ -606,7 +606,7 @@ return ((StlNodeAlloc*)@this);
 }
 internal static unsafe void ListFreeHead( Layout16Block063* @this)
 {
-mga(*(void**)@this, 40);
+Deallocate(*(void**)@this, 40);
 }
 internal static unsafe uint** UIntVectorFirst( Block24Part089* @this)
 {
@@ -618,11 +618,11 @@ return ((uint**)@this);
 }
 internal static unsafe void TreeFreeHead( Layout16Block102* @this)
 {
-mga(*(void**)@this, 40);
+Deallocate(*(void**)@this, 40);
 }
 internal static unsafe void DequeFreeHead( Layout16Block112* @this)
 {
-mga(*(void**)@this, 232);
+Deallocate(*(void**)@this, 232);
 }
 internal static unsafe sbyte** CharVectorFirst( Block24Part075* @this)
 {
@@ -651,7 +651,7 @@ return ((StlHashAlloc*)@this);
 }
 internal static unsafe void HashFreeHead( Layout16Block058* @this)
 {
-mga(*(void**)@this, 40);
+Deallocate(*(void**)@this, 40);
 }
 internal static unsafe Layout8Block121* StrIteratorInit(Layout8Block121* @this,  StlStrElem* _Pnode,  StlStrAlloc* _Plist)
 {
@@ -676,7 +676,7 @@ return ((StlStrHead*)@this);
 }
 internal static unsafe void StrListFreeHead( Layout16Block057* @this)
 {
-mga(*(void**)@this, 56);
+Deallocate(*(void**)@this, 56);
 }
 internal static unsafe StlStrElem** PairRootFirst( StlPairRoot* @this)
 {
@@ -696,7 +696,7 @@ return ((StlRbBase*)@this);
 }
 internal static unsafe void RbFreeHead( Layout16Block103* @this)
 {
-mga(*(void**)@this, 40);
+Deallocate(*(void**)@this, 40);
 }
 internal static unsafe void StringBufferDestroy(std.bsp._Bxty* @this)
 {
@@ -726,11 +726,11 @@ internal static unsafe void EmptyTagInit(StlEmptyTag* @this,  StlStringAlloc* _A
 }
 internal static unsafe lj.Data* GetDataHolderAData()
 {
-return ((lj.Data*)pfq());
+return ((lj.Data*)GetBufferNullData());
 }
 internal static unsafe kj.Data* GetDataHolderBData()
 {
-return ((kj.Data*)pfq());
+return ((kj.Data*)GetBufferNullData());
 }
 internal static unsafe void AllocatorBufferDestroy(StlAllocator._Bxty* @this)
 {
@@ -771,7 +771,7 @@ void* raw;
 
 if (_Count >= 4096)
 {
-raw = mqf(_Count);
+raw = AllocateAligned(_Count);
 }
 else if (_Count != 0)
 {
@@ -785,7 +785,7 @@ return ((sbyte*)raw);
 }
 internal static unsafe void CharDeallocate(StlCharAlloc* @this,  sbyte* _Ptr, ulong _Count)
 {
-mga(_Ptr, (_Count));
+Deallocate(_Ptr, (_Count));
 }
 internal static unsafe void WCharAssign( char* _Left,  char* _Right)
 {
@@ -839,7 +839,7 @@ return ((StlListNode**)@this);
 }
 internal static unsafe void ListFreeNode( Layout16Block063* @this,  StlListNode* _Pnode)
 {
-mga(((void*)_Pnode), 40);
+Deallocate(((void*)_Pnode), 40);
 }
 internal static unsafe StlListIter* ListBegin( StlListCtl* @this,  StlListIter* c)
 {
@@ -874,7 +874,7 @@ internal static unsafe void NoteTrackVectorStorageInit(Block24Part065* @this)
 }
 internal static unsafe void NoteTrackDeallocate( StlMapIter* @this,  OgreMax.Types.NoteTrack* _Ptr, ulong _Count)
 {
-mga(((void*)_Ptr), _Count * 56);
+Deallocate(((void*)_Ptr), _Count * 56);
 }
 internal static unsafe StlTreeNode** TreeHead( Layout16Block102* @this)
 {
@@ -882,7 +882,7 @@ return ((StlTreeNode**)@this);
 }
 internal static unsafe void TreeFreeNode( Layout16Block102* @this,  StlTreeNode* _Pnode)
 {
-mga(((void*)_Pnode), 40);
+Deallocate(((void*)_Pnode), 40);
 }
 internal static unsafe StlTreeIter* TreeBegin(Layout16Block039* @this,  StlTreeIter* c)
 {
@@ -895,7 +895,7 @@ return ((StlDequeNode**)@this);
 }
 internal static unsafe void DequeFreeNode( Layout16Block112* @this,  StlDequeNode* _Pnode)
 {
-mga(((void*)_Pnode), 232);
+Deallocate(((void*)_Pnode), 232);
 }
 internal static unsafe StlDequeMap* DequeBegin(Layout16Block049* @this,  StlDequeMap* c)
 {
@@ -934,7 +934,7 @@ return @this;
 }
 internal static unsafe void UIntDeallocate( StlMapAlloc* @this,  uint* _Ptr, ulong _Count)
 {
-mga(((void*)_Ptr), _Count * 4);
+Deallocate(((void*)_Ptr), _Count * 4);
 }
 internal static unsafe Block16Part24* StorageSlot029GetBlock( StorageSlot029* @this)
 {
@@ -950,7 +950,7 @@ return ((StlHashEntry**)@this);
 }
 internal static unsafe void HashFreeNode( Layout16Block058* @this,  StlHashEntry* _Pnode)
 {
-mga(((void*)_Pnode), 40);
+Deallocate(((void*)_Pnode), 40);
 }
 internal static unsafe StlHashNode* HashBegin(StlHashRoot* @this,  StlHashNode* c)
 {
@@ -980,7 +980,7 @@ return ((StlStrElem**)@this);
 }
 internal static unsafe void StrListFreeNode( Layout16Block057* @this,  StlStrElem* _Pnode)
 {
-mga(((void*)_Pnode), 56);
+Deallocate(((void*)_Pnode), 56);
 }
 internal static unsafe StlStrNode* PairRootBegin(StlPairRoot* @this,  StlStrNode* c)
 {
@@ -1017,7 +1017,7 @@ return ((StlRbHead*)@this);
 }
 internal static unsafe void RbFreeNode( Layout16Block103* @this,  StlSliceElem* _Pnode)
 {
-mga(((void*)_Pnode), 40);
+Deallocate(((void*)_Pnode), 40);
 }
 internal static unsafe void RbInit( Layout16Block103* @this,  StlRbBase* _Al)
 {

@@ -18,13 +18,13 @@ internal unsafe partial class Module1
     internal static extern int remove(sbyte* _FileName);
 
     [DllImport("libc", EntryPoint = "strchr")]
-    internal static extern sbyte* vov(sbyte* _String, int _Ch);
+    internal static extern sbyte* CrtStrchr(sbyte* _String, int _Ch);
 
     [DllImport("libc", EntryPoint = "strstr")]
-    internal static extern sbyte* vow(sbyte* _String, sbyte* _SubString);
+    internal static extern sbyte* CrtStrstr(sbyte* _String, sbyte* _SubString);
 
-    [DllImport("libc", EntryPoint = "malloc")]
-    internal static extern void* pds(ulong _Size);
+    [DllImport("libc")]
+    internal static extern void* malloc(ulong _Size);
 
     [DllImport("libc", EntryPoint = "malloc")]
     internal static extern void* @new(ulong _Size);
@@ -46,7 +46,7 @@ internal unsafe partial class Module1
         free(memory);
     }
 
-    internal static void* mqf(ulong _Bytes)
+    internal static void* AllocateAligned(ulong _Bytes)
     {
         byte* raw = (byte*)@new(_Bytes + 39);
         byte* aligned = (byte*)(((ulong)raw + 39) & ~31UL);
@@ -54,7 +54,7 @@ internal unsafe partial class Module1
         return aligned;
     }
 
-    internal static void mga(void* _Ptr, ulong _Bytes)
+    internal static void Deallocate(void* _Ptr, ulong _Bytes)
     {
         if (_Bytes >= 4096)
             _Ptr = ((void**)_Ptr)[-1];

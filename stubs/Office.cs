@@ -2,7 +2,7 @@
 // machine, so the conversion answers 0.
 internal unsafe partial class Module1
 {
-    internal static int lkv(CFileConvert* this_arg, eFileTypes filetype)
+    internal static int OfficeConvertToBmp(CFileConvert* this_arg, eFileTypes filetype)
     {
         return 0;
     }

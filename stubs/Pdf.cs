@@ -22,12 +22,12 @@ internal unsafe partial class Module1
         return *outFlag ? 1 : 0;
     }
 
-    internal static int lmc(CFileConvertPDFToBMP* this_arg, eFileTypes fileType, char* pDocName, bool* outFlag)
+    internal static int ConvertPDFToBmpFirstRoute(CFileConvertPDFToBMP* this_arg, eFileTypes fileType, char* pDocName, bool* outFlag)
     {
         return RenderPdfDocument(pDocName, outFlag);
     }
 
-    internal static int lln(CFileConvertPDFToBMP* this_arg, eFileTypes fileType, char* pDocName, bool* outFlag)
+    internal static int ConvertPDFToBmpSecondRoute(CFileConvertPDFToBMP* this_arg, eFileTypes fileType, char* pDocName, bool* outFlag)
     {
         return RenderPdfDocument(pDocName, outFlag);
     }

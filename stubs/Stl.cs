@@ -6,47 +6,47 @@ using System.Runtime.InteropServices;
 
 internal unsafe partial class Module1
 {
-    internal static std.StlFreeNode* mce(std.StlFreeNode* self)
+    internal static std.StlFreeNode* InitEmptyFreeNode(std.StlFreeNode* self)
     {
         return InitFreeNode(self, null, null);
     }
 
-    internal static std.StlFreeHead* mck(std.StlFreeHead* self)
+    internal static std.StlFreeHead* InitEmptyFreeHead(std.StlFreeHead* self)
     {
         return InitFreeHead(self, null, null);
     }
 
-    internal static std.ctp* mcu(std.ctp* self)
+    internal static std.ctp* InitEmptyDequeCtl(std.ctp* self)
     {
         return InitDequeCtl(self, null, null);
     }
 
-    internal static std.StlFreeAlloc* mdc(std.StlFreeAlloc* self)
+    internal static std.StlFreeAlloc* InitEmptyFreeAlloc(std.StlFreeAlloc* self)
     {
         return InitFreeAlloc(self, null, null);
     }
 
-    internal static std.StlFreeCtl* mdk(std.StlFreeCtl* self)
+    internal static std.StlFreeCtl* InitEmptyFreeCtl(std.StlFreeCtl* self)
     {
         return FreeCtlInit(self, null, null);
     }
 
-    internal static std.StlFreeTree* mdp(std.StlFreeTree* self)
+    internal static std.StlFreeTree* InitEmptyFreeTree(std.StlFreeTree* self)
     {
         return InitFreeTree(self, null, null);
     }
 
-    internal static void nrs(std.efd* self)
+    internal static void ClearNodePointer(std.efd* self)
     {
         *(void**)self = null;
     }
 
-    internal static void nrx(std.eff* self)
+    internal static void ClearNodePointer(std.eff* self)
     {
         *(void**)self = null;
     }
 
-    internal static void ntc(std.efu* self)
+    internal static void ClearNodePointer(std.efu* self)
     {
         *(void**)self = null;
     }
@@ -61,17 +61,17 @@ internal unsafe partial class Module1
         return node;
     }
 
-    internal static void* mav(std.Layout16Block102* self)
+    internal static void* NewTreeHeadNode(std.Layout16Block102* self)
     {
         return InitHeadNode((byte*)AllocateTreeNodes(AsTreeAlloc(self), 1));
     }
 
-    internal static void* mbg(std.Layout16Block112* self)
+    internal static void* NewDequeHeadNode(std.Layout16Block112* self)
     {
         return InitHeadNode((byte*)AllocateDequeNodes(AsDequeAlloc(self), 1));
     }
 
-    internal static void* lzy(std.Layout16Block103* self)
+    internal static void* NewRbHeadNode(std.Layout16Block103* self)
     {
         return InitHeadNode((byte*)AllocateRbNodes(RbGetBase(self), 1));
     }
@@ -86,7 +86,7 @@ internal unsafe partial class Module1
             byte* storage = (byte*)AllocateBytes(capacity);
             if (used != 0)
                 memmove(storage, v[0], used);
-            mga(v[0], used);
+            Deallocate(v[0], used);
             v[0] = storage;
             v[1] = storage + used;
             v[2] = storage + capacity;
@@ -98,73 +98,73 @@ internal unsafe partial class Module1
     internal static void VectorFree(void* vector)
     {
         byte** v = (byte**)vector;
-        mga(v[0], (ulong)(v[2] - v[0]));
+        Deallocate(v[0], (ulong)(v[2] - v[0]));
         v[0] = v[1] = v[2] = null;
     }
 
-    internal static void lmw(std.qi* self, e.__l19.NameElement_t* _Val)
+    internal static void NameVectorAppend(std.qi* self, e.__l19.NameElement_t* _Val)
     {
         memmove(VectorAppendSlot(self, 16), _Val, 16);
     }
 
-    internal static void nee(std.dwc* self, CLayout** _Val)
+    internal static void LayoutVectorAppend(std.dwc* self, CLayout** _Val)
     {
         *(CLayout**)VectorAppendSlot(self, 8) = *_Val;
     }
 
-    internal static void nfv(std.ls* self, wxString* _Val)
+    internal static void StringVectorAppend(std.ls* self, wxString* _Val)
     {
         WxStringInit((wxString*)VectorAppendSlot(self, 48), *(char**)_Val, *((ulong*)_Val + 1));
     }
 
-    internal static void lqr(std.qi* self)
+    internal static void FreeNameVector(std.qi* self)
     {
         VectorFree(self);
     }
 
-    internal static void lrr(std.tx* self)
+    internal static void FreeCharVector(std.tx* self)
     {
         VectorFree(self);
     }
 
-    internal static void lrt(std.ug* self)
+    internal static void FreeUIntVector(std.ug* self)
     {
         VectorFree(self);
     }
 
-    internal static void ngw(std.dys* self)
+    internal static void ClearVector(std.dys* self)
     {
         *((long*)self + 1) = *(long*)self;
     }
 
-    internal static void nix(std.dzk* self)
+    internal static void ClearVector(std.dzk* self)
     {
         *((long*)self + 1) = *(long*)self;
     }
 
-    internal static void nke(std.tu* self)
+    internal static void ClearVector(std.tu* self)
     {
         *((long*)self + 1) = *(long*)self;
     }
 
-    internal static void nkr(std.dxt* self)
+    internal static void ClearVector(std.dxt* self)
     {
         *((long*)self + 1) = *(long*)self;
     }
 
-    internal static void nky(std.bnh* self)
+    internal static void ClearVector(std.bnh* self)
     {
         *((long*)self + 1) = *(long*)self;
     }
 
-    internal static void nle(std.ls* self)
+    internal static void ClearStringVector(std.ls* self)
     {
         for (byte* s = *(byte**)self; s != *((byte**)self + 1); s += 48)
-            oyc((wxString*)s);
+            WxStringDestroy((wxString*)s);
         *((long*)self + 1) = *(long*)self;
     }
 
-    internal static void nkp(std.StlHashRoot* self, std.StlHashRoot* _Right)
+    internal static void AssignPointerVector(std.StlHashRoot* self, std.StlHashRoot* _Right)
     {
         byte** v = (byte**)self, r = (byte**)_Right;
         if (v == r)
@@ -181,24 +181,24 @@ internal unsafe partial class Module1
         v[1] = v[0] + used;
     }
 
-    internal static void odz(wxString* _First, wxString* _Last, wxString* _Dest, std.edl* _Al)
+    internal static void CopyConstructStrings(wxString* _First, wxString* _Last, wxString* _Dest, std.edl* _Al)
     {
         for (byte* s = (byte*)_First, d = (byte*)_Dest; s != _Last; s += 48, d += 48)
             WxStringInit((wxString*)d, *(char**)s, *((ulong*)s + 1));
     }
 
-    internal static void oeb(CPageInfo* _First, CPageInfo* _Last, CPageInfo* _Dest, std.edp* _Al)
+    internal static void CopyConstructPages(CPageInfo* _First, CPageInfo* _Last, CPageInfo* _Dest, std.edp* _Al)
     {
         memmove(_Dest, _First, (ulong)((byte*)_Last - (byte*)_First));
     }
 
-    internal static CPageInfo* oir(CPageInfo* _Dest, ulong _Count, std.edp* _Al, std.jd _Tag)
+    internal static CPageInfo* ValueConstructPages(CPageInfo* _Dest, ulong _Count, std.edp* _Al, std.jd _Tag)
     {
         NativeMemory.Clear(_Dest, (nuint)(_Count * 56));
         return (CPageInfo*)((byte*)_Dest + _Count * 56);
     }
 
-    internal static void* obu(std.Layout16Block050* self, wxString* _Keyval)
+    internal static void* FindStringMapNode(std.Layout16Block050* self, wxString* _Keyval)
     {
         byte* head = *(byte**)self;
         byte* result = head;
@@ -217,7 +217,7 @@ internal unsafe partial class Module1
         return result;
     }
 
-    internal static int nga(std.StlKeyRef* self, std.StlKeyRef* _Right)
+    internal static int StdStringCompare(std.StlKeyRef* self, std.StlKeyRef* _Right)
     {
         ulong leftLength = *((ulong*)self + 1), rightLength = *((ulong*)_Right + 1);
         byte* left = *(byte**)self, right = *(byte**)_Right;
@@ -229,7 +229,7 @@ internal unsafe partial class Module1
         return leftLength == rightLength ? 0 : leftLength < rightLength ? -1 : 1;
     }
 
-    internal static std.StlKeyRef* lou(std.StlKeyRef* self, std.StlKeyRef* _Right)
+    internal static std.StlKeyRef* StdStringAssign(std.StlKeyRef* self, std.StlKeyRef* _Right)
     {
         if (self == _Right)
             return self;
@@ -247,7 +247,7 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static void mpy(std.StlCmpRef* self, std.StlCmpNode* node, uint* _Keyval)
+    internal static void ConstructUIntSetNode(std.StlCmpRef* self, std.StlCmpNode* node, uint* _Keyval)
     {
         byte* head = *(byte**)self;
         *(byte**)node = head;
@@ -264,7 +264,7 @@ internal unsafe partial class Module1
         {
             TreeErase(*(byte**)(node + 16), size);
             byte* left = *(byte**)node;
-            mga(node, size);
+            Deallocate(node, size);
             node = left;
         }
     }
@@ -280,7 +280,7 @@ internal unsafe partial class Module1
     internal static void TreeDestroy(void* tree, ulong size)
     {
         TreeClear(tree, size);
-        mga(*(void**)tree, size);
+        Deallocate(*(void**)tree, size);
         *(void**)tree = null;
     }
 
@@ -296,12 +296,12 @@ internal unsafe partial class Module1
         return copy;
     }
 
-    internal static void lnz(std.Layout16Block040* self)
+    internal static void DestroyUIntSet(std.Layout16Block040* self)
     {
         TreeDestroy(self, 40);
     }
 
-    internal static void lsp(std.Layout16Block040* self, std.Layout16Block040* _Right)
+    internal static void CopyAssignUIntSet(std.Layout16Block040* self, std.Layout16Block040* _Right)
     {
         if (self == _Right)
             return;
@@ -320,7 +320,7 @@ internal unsafe partial class Module1
         *((ulong*)self + 1) = *((ulong*)_Right + 1);
     }
 
-    internal static void lsq(std.Layout16Block040* self, std.Layout16Block040* _Right)
+    internal static void MoveAssignUIntSet(std.Layout16Block040* self, std.Layout16Block040* _Right)
     {
         if (self == _Right)
             return;
@@ -329,57 +329,57 @@ internal unsafe partial class Module1
         SwapULongs((ulong*)self + 1, (ulong*)_Right + 1);
     }
 
-    internal static void nec(std.Layout16Block051* self)
+    internal static void ClearTreeNodes(std.Layout16Block051* self)
     {
         TreeClear(self, 40);
     }
 
-    internal static void pbr(std.StorageSlot098* self)
+    internal static void DestroyTree(std.StorageSlot098* self)
     {
         TreeDestroy(self, 40);
     }
 
-    internal static void pbs(std.StorageSlot101* self)
+    internal static void DestroyTree(std.StorageSlot101* self)
     {
         TreeDestroy(self, 40);
     }
 
-    internal static void pnn(std.StorageSlot102* self)
+    internal static void DestroyTree(std.StorageSlot102* self)
     {
         TreeDestroy(self, 40);
     }
 
-    internal static void pno(std.StorageSlot091* self)
+    internal static void DestroyTree(std.StorageSlot091* self)
     {
         TreeDestroy(self, 40);
     }
 
-    internal static void pnp(std.StorageSlot103* self)
+    internal static void DestroyTree(std.StorageSlot103* self)
     {
         TreeDestroy(self, 40);
     }
 
-    internal static void pnq(std.StorageSlot104* self)
+    internal static void DestroyTree(std.StorageSlot104* self)
     {
         TreeDestroy(self, 40);
     }
 
-    internal static void pnr(std.StorageSlot089* self)
+    internal static void DestroyTree(std.StorageSlot089* self)
     {
         TreeDestroy(self, 40);
     }
 
-    internal static void pns(std.StorageSlot088* self)
+    internal static void DestroyTree(std.StorageSlot088* self)
     {
         TreeDestroy(self, 40);
     }
 
-    internal static void lrh(std.StlMutexRef* self)
+    internal static void DestroyMutex(std.StlMutexRef* self)
     {
         NativeMemory.Clear(self, 24);
     }
 
-    internal static void ozw(boost.recursive_mutex* self)
+    internal static void DestroyMutex(boost.recursive_mutex* self)
     {
         NativeMemory.Clear(self, 24);
     }

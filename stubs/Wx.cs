@@ -53,13 +53,13 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static void oyc(wxString* self)
+    internal static void WxStringDestroy(wxString* self)
     {
         DeallocateChars(null, *(char**)self, *((ulong*)self + 1) + 1);
         NativeMemory.Clear(self, 48);
     }
 
-    internal static bool pir(wxString* self, wxString* str, bool compareWithCase)
+    internal static bool WxStringIsSameAs(wxString* self, wxString* str, bool compareWithCase)
     {
         ulong length = *((ulong*)self + 1);
         if (length != *((ulong*)str + 1))
@@ -73,7 +73,7 @@ internal unsafe partial class Module1
         return true;
     }
 
-    internal static int piq(wxString* self, wxString* str)
+    internal static int WxStringCmp(wxString* self, wxString* str)
     {
         ulong leftLength = *((ulong*)self + 1), rightLength = *((ulong*)str + 1);
         char* left = *(char**)self, right = *(char**)str;
@@ -90,7 +90,7 @@ internal unsafe partial class Module1
         return wxLastEventType++;
     }
 
-    internal static wxTranslations* pde()
+    internal static wxTranslations* wxTranslationsGet()
     {
         return wxTranslationsCurrent;
     }
@@ -101,33 +101,33 @@ internal unsafe partial class Module1
         *((ulong*)self + 1) = count;
     }
 
-    internal static wxString* pdf(wxTranslations* self, wxString* str, wxString* domain, wxString* context)
+    internal static wxString* wxTranslationsGetTranslatedString(wxTranslations* self, wxString* str, wxString* domain, wxString* context)
     {
         byte* pairs = *(byte**)self;
         for (ulong i = 0; i < *((ulong*)self + 1); i++)
         {
-            if (pir((wxString*)(pairs + i * 96), str, true))
+            if (WxStringIsSameAs((wxString*)(pairs + i * 96), str, true))
                 return (wxString*)(pairs + i * 96 + 48);
         }
         return null;
     }
 
-    internal static wxString* pdg(wxString* str)
+    internal static wxString* wxTranslationsGetUntranslatedString(wxString* str)
     {
         return str;
     }
 
-    internal static void oxo(kv* self, wxString* value, wxFormatString* fmt, uint index)
+    internal static void InitStringArgNormalizer(kv* self, wxString* value, wxFormatString* fmt, uint index)
     {
         *(wxString**)self = value;
     }
 
-    internal static void oxp(kw* self, wxCStrData* value, wxFormatString* fmt, uint index)
+    internal static void InitCStrDataArgNormalizer(kw* self, wxCStrData* value, wxFormatString* fmt, uint index)
     {
         *(wxCStrData**)self = value;
     }
 
-    internal static void lsr(cck* self, char* value, wxFormatString* fmt, uint index)
+    internal static void InitWCharArgNormalizer(cck* self, char* value, wxFormatString* fmt, uint index)
     {
         *(char**)self = value;
     }
@@ -137,7 +137,7 @@ internal unsafe partial class Module1
         return (wxCSConv*)NativeMemory.AllocZeroed(8);
     }
 
-    internal static void* pfq()
+    internal static void* GetBufferNullData()
     {
         if (wxBufferNullData == null)
             wxBufferNullData = NativeMemory.AllocZeroed(32);
@@ -147,19 +147,19 @@ internal unsafe partial class Module1
     internal static void ReleaseBufferData(void** holder)
     {
         byte* data = (byte*)*holder;
-        if (data == pfq() || --*(ulong*)(data + 16) != 0)
+        if (data == GetBufferNullData() || --*(ulong*)(data + 16) != 0)
             return;
         if (data[24] != 0)
             free(*(void**)data);
         delete(data, 32);
     }
 
-    internal static void lta(lj* self)
+    internal static void DecRefDataHolderA(lj* self)
     {
         ReleaseBufferData((void**)self);
     }
 
-    internal static void ltd(kj* self)
+    internal static void DecRefDataHolderB(kj* self)
     {
         ReleaseBufferData((void**)self);
     }
@@ -170,17 +170,17 @@ internal unsafe partial class Module1
         *self = null;
     }
 
-    internal static void pdi(wxRegKey* self)
+    internal static void wxRegKeyDestroy(wxRegKey* self)
     {
         ReleaseHeldPointer((void**)self);
     }
 
-    internal static void pal(wxDir* self)
+    internal static void wxDirDestroy(wxDir* self)
     {
         ReleaseHeldPointer((void**)self);
     }
 
-    internal static void pqf(wxCmdLineParser* self)
+    internal static void wxCmdLineParserDestroy(wxCmdLineParser* self)
     {
         ReleaseHeldPointer((void**)self);
     }

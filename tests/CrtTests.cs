@@ -73,7 +73,7 @@ public unsafe class CrtTests
     [InlineData(5000UL)]
     public void AllocatorsGiveUsableMemoryAndTakeItBack(ulong n)
     {
-        void* p = Module1.AllocateBytes(n); Usable(p, n); Module1.mga(p, n);
+        void* p = Module1.AllocateBytes(n); Usable(p, n); Module1.Deallocate(p, n);
         var name = Module1.NameAllocate(null, n); Usable(name, n * 16); Module1.NameDeallocate(null, name, n);
         var chars = Module1.CharAllocate(null, n); Usable(chars, n); Module1.CharDeallocate(null, chars, n);
         var wide = Module1.AllocateChars(null, n); Usable(wide, n * 2); Module1.DeallocateChars(null, wide, n);
