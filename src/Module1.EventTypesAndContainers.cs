@@ -211,12 +211,12 @@ internal unsafe partial class Module1
         return *(CPageInfo**)self;
     }
 
-    internal static CPageInfo* PageAtOffset(std.dys* self, ulong _Pos)
+    internal static CPageInfo* PageAtOffset(std.PageVector* self, ulong _Pos)
     {
         return (CPageInfo*)(*(byte**)self + _Pos * 56UL);
     }
 
-    internal static std.Block8Part103* CopyPageIterator(std.dys* self, std.Block8Part103* result)
+    internal static std.Block8Part103* CopyPageIterator(std.PageVector* self, std.Block8Part103* result)
     {
         *(long*)result = *(long*)self;
         return result;
@@ -224,18 +224,18 @@ internal unsafe partial class Module1
 
     internal static CPageInfo* CopyPagesToRange(std.ap.__l2.dxb* self, CPageInfo* _Dest, ulong _Count)
     {
-        std.dys* vector = *(std.dys**)self;
-        std.jd tag = new std.jd();
-        return ValueConstructPages(_Dest, _Count, (std.edp*)vector, tag);
+        std.PageVector* vector = *(std.PageVector**)self;
+        std.ValueInitTag tag = new std.ValueInitTag();
+        return ValueConstructPages(_Dest, _Count, (std.PageAllocator*)vector, tag);
     }
 
-    internal static std.ap.__l2.dxb* AssignIteratorOwner(std.ap.__l2.dxb* self, std.dys* _This)
+    internal static std.ap.__l2.dxb* AssignIteratorOwner(std.ap.__l2.dxb* self, std.PageVector* _This)
     {
-        *(std.dys**)self = _This;
+        *(std.PageVector**)self = _This;
         return self;
     }
 
-    internal static void ClearPageContainer(std.dys* self)
+    internal static void ClearPageContainer(std.PageVector* self)
     {
         ClearVector(self);
     }
@@ -272,7 +272,7 @@ internal unsafe partial class Module1
         return result;
     }
 
-    internal static void AddLayoutPointer(std.dwc* self, CLayout** _Val)
+    internal static void AddLayoutPointer(std.LayoutVector* self, CLayout** _Val)
     {
         LayoutVectorAppend(self, _Val);
     }
@@ -340,12 +340,12 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static void AddStringToList(std.ls* self, wxString* _Val)
+    internal static void AddStringToList(std.StringVector* self, wxString* _Val)
     {
         StringVectorAppend(self, _Val);
     }
 
-    internal static void ClearStringList(std.ls* self)
+    internal static void ClearStringList(std.StringVector* self)
     {
         ClearStringVector(self);
     }
@@ -447,13 +447,13 @@ internal unsafe partial class Module1
         return (std.Block24Part113*)self;
     }
 
-    internal static CPageInfo* CopyPagesFromRange(std.dys* self, CPageInfo* _Dest, ulong _Count)
+    internal static CPageInfo* CopyPagesFromRange(std.PageVector* self, CPageInfo* _Dest, ulong _Count)
     {
-        std.jd tag = new std.jd();
-        return ValueConstructPages(_Dest, _Count, (std.edp*)self, tag);
+        std.ValueInitTag tag = new std.ValueInitTag();
+        return ValueConstructPages(_Dest, _Count, (std.PageAllocator*)self, tag);
     }
 
-    internal static ulong GetPageMaxSize(std.dys* self)
+    internal static ulong GetPageMaxSize(std.PageVector* self)
     {
         return 329406144173384850UL;
     }
@@ -562,17 +562,17 @@ internal unsafe partial class Module1
         return (CLayout***)self;
     }
 
-    internal static std.dwm* CastToLayoutVectorBase(std.Block24Part031* self)
+    internal static std.LayoutAllocator* CastToLayoutVectorBase(std.Block24Part031* self)
     {
-        return (std.dwm*)self;
+        return (std.LayoutAllocator*)self;
     }
 
-    internal static ulong GetLayoutMaxSize(std.dwc* self)
+    internal static ulong GetLayoutMaxSize(std.LayoutVector* self)
     {
         return 2305843009213693951UL;
     }
 
-    internal static CLayout** AllocateLayoutArray(std.dwm* self, ulong _Count)
+    internal static CLayout** AllocateLayoutArray(std.LayoutAllocator* self, ulong _Count)
     {
         ulong size = _Count * 8UL;
         if (2305843009213693951UL < _Count)
@@ -587,7 +587,7 @@ internal unsafe partial class Module1
         return (CLayout**)memory;
     }
 
-    internal static void FreeLayoutArray(std.dwm* self, CLayout** _Ptr, ulong _Count)
+    internal static void FreeLayoutArray(std.LayoutAllocator* self, CLayout** _Ptr, ulong _Count)
     {
         Deallocate((void*)_Ptr, _Count * 8UL);
     }
@@ -602,7 +602,7 @@ internal unsafe partial class Module1
         return (std.dwo**)self;
     }
 
-    internal static std.ebt* IdentityAllocator(std.ebt* self, std.ebt* _Al)
+    internal static std.TonerAllocator* IdentityAllocator(std.TonerAllocator* self, std.TonerAllocator* _Al)
     {
         return self;
     }
@@ -617,12 +617,12 @@ internal unsafe partial class Module1
         return (FieryTonerInfo**)self;
     }
 
-    internal static std.ebt* CastToTonerAllocatorBase(std.Block24Part036* self)
+    internal static std.TonerAllocator* CastToTonerAllocatorBase(std.Block24Part036* self)
     {
-        return (std.ebt*)self;
+        return (std.TonerAllocator*)self;
     }
 
-    internal static std.ebw* IdentityTrayAllocator(std.ebw* self, std.ebw* _Al)
+    internal static std.TrayAllocator* IdentityTrayAllocator(std.TrayAllocator* self, std.TrayAllocator* _Al)
     {
         return self;
     }
@@ -637,9 +637,9 @@ internal unsafe partial class Module1
         return (FieryTrayInfo**)self;
     }
 
-    internal static std.ebw* CastToTrayAllocatorBase(std.Block24Part037* self)
+    internal static std.TrayAllocator* CastToTrayAllocatorBase(std.Block24Part037* self)
     {
-        return (std.ebw*)self;
+        return (std.TrayAllocator*)self;
     }
 
     internal static bool TreeNodeIteratorEquals(std.dxh* self, std.dxh* _Right)
@@ -668,9 +668,9 @@ internal unsafe partial class Module1
         return (std.Block16Part015*)self;
     }
 
-    internal static std.bvd* CastToTreeNodeBase(std.Layout16Block113* self)
+    internal static std.StringLessComparer* CastToTreeNodeBase(std.Layout16Block113* self)
     {
-        return (std.bvd*)self;
+        return (std.StringLessComparer*)self;
     }
 
     internal static void ReleaseTreeNodeBuffer96(std.Layout16Block113* self)
@@ -761,12 +761,12 @@ internal unsafe partial class Module1
         return self;
     }
 
-    internal static bool WxStringLessThan(std.bvd* self, wxString* _Left, wxString* _Right)
+    internal static bool WxStringLessThan(std.StringLessComparer* self, wxString* _Left, wxString* _Right)
     {
         return WxStringCmp(_Left, _Right) < 0;
     }
 
-    internal static ulong GetMaxStringCount(std.ug* self)
+    internal static ulong UIntVectorMaxSize(std.UIntVector* self)
     {
         return 4611686018427387903UL;
     }
@@ -791,7 +791,7 @@ internal unsafe partial class Module1
         return (uint*)memory;
     }
 
-    internal static bool KiLessThan(std.btg* self, std.StlKeyRef* _Left, std.StlKeyRef* _Right)
+    internal static bool KiLessThan(std.StdStringLessComparer* self, std.StlKeyRef* _Left, std.StlKeyRef* _Right)
     {
         return StdStringCompare(_Left, _Right) < 0;
     }
@@ -826,22 +826,22 @@ internal unsafe partial class Module1
         return (wxString**)self;
     }
 
-    internal static std.edl* CastToEdlBase(std.Block24Part091* self)
+    internal static std.StringAllocator* CastToStringAllocatorBase(std.Block24Part091* self)
     {
-        return (std.edl*)self;
+        return (std.StringAllocator*)self;
     }
 
-    internal static void CopyStringRange(std.ls* self, wxString* _First, wxString* _Last, wxString* _Dest)
+    internal static void CopyStringRange(std.StringVector* self, wxString* _First, wxString* _Last, wxString* _Dest)
     {
-        CopyConstructStrings(_First, _Last, _Dest, (std.edl*)self);
+        CopyConstructStrings(_First, _Last, _Dest, (std.StringAllocator*)self);
     }
 
-    internal static ulong GetStringMaxSize(std.ls* self)
+    internal static ulong GetStringMaxSize(std.StringVector* self)
     {
         return 384307168202282325UL;
     }
 
-    internal static wxString* AllocateWxStringArray(std.edl* self, ulong _Count)
+    internal static wxString* AllocateWxStringArray(std.StringAllocator* self, ulong _Count)
     {
         ulong size = _Count * 48UL;
         if (384307168202282325UL < _Count)
@@ -856,12 +856,12 @@ internal unsafe partial class Module1
         return (wxString*)memory;
     }
 
-    internal static void FreeWxStringArray(std.edl* self, wxString* _Ptr, ulong _Count)
+    internal static void FreeWxStringArray(std.StringAllocator* self, wxString* _Ptr, ulong _Count)
     {
         Deallocate((void*)_Ptr, _Count * 48UL);
     }
 
-    internal static sbyte* GetDataBufferPointer(kj.Data* self)
+    internal static sbyte* GetDataBufferPointer(wxScopedCharBuffer.Data* self)
     {
         return *(sbyte**)self;
     }
@@ -900,23 +900,23 @@ internal unsafe partial class Module1
         return (std.Block24Part113*)self;
     }
 
-    internal static std.edp* CastToEdpBase(std.Block24Part034* self)
+    internal static std.PageAllocator* CastToPageAllocatorBase(std.Block24Part034* self)
     {
-        return (std.edp*)self;
+        return (std.PageAllocator*)self;
     }
 
-    internal static std.edp* CastToEdpAlt(std.Block24Part034* self)
+    internal static std.PageAllocator* CastToPageAllocatorAlt(std.Block24Part034* self)
     {
-        return (std.edp*)self;
+        return (std.PageAllocator*)self;
     }
 
     internal static void NoOpPageVector(std.Block24Part034* self)
     {
     }
 
-    internal static void CopyPageRange(std.dys* self, CPageInfo* _First, CPageInfo* _Last, CPageInfo* _Dest)
+    internal static void CopyPageRange(std.PageVector* self, CPageInfo* _First, CPageInfo* _Last, CPageInfo* _Dest)
     {
-        CopyConstructPages(_First, _Last, _Dest, (std.edp*)self);
+        CopyConstructPages(_First, _Last, _Dest, (std.PageAllocator*)self);
     }
 
     internal static std.cev** GetCevArrayPointer(std.Layout16Block083* self)
@@ -1030,12 +1030,12 @@ internal unsafe partial class Module1
         return result;
     }
 
-    internal static std.dwm* CastToLayoutBase(std.Block24Part37* self)
+    internal static std.LayoutAllocator* CastToLayoutBase(std.Block24Part37* self)
     {
-        return (std.dwm*)self;
+        return (std.LayoutAllocator*)self;
     }
 
-    internal static ulong GetLayoutMaxCount(std.dwm* allocator)
+    internal static ulong GetLayoutMaxCount(std.LayoutAllocator* allocator)
     {
         return 2305843009213693951UL;
     }
@@ -1050,16 +1050,16 @@ internal unsafe partial class Module1
         return (std.Block24Part110*)self;
     }
 
-    internal static std.dwm* CastToLayoutVectorAlt(std.Block24Part031* self)
+    internal static std.LayoutAllocator* CastToLayoutVectorAlt(std.Block24Part031* self)
     {
-        return (std.dwm*)self;
+        return (std.LayoutAllocator*)self;
     }
 
     internal static void NoOpLayoutVector(std.Block24Part031* self)
     {
     }
 
-    internal static void NoOpLayoutRange(std.dwc* self, CLayout** _First, CLayout** _Last)
+    internal static void NoOpLayoutRange(std.LayoutVector* self, CLayout** _First, CLayout** _Last)
     {
     }
 
@@ -1073,9 +1073,9 @@ internal unsafe partial class Module1
         return (std.edw*)self;
     }
 
-    internal static std.ebt* CastToEbtBase(std.Block24Part42* self)
+    internal static std.TonerAllocator* CastToTonerAllocatorBase(std.Block24Part42* self)
     {
-        return (std.ebt*)self;
+        return (std.TonerAllocator*)self;
     }
 
     internal static std.Block24Part115* CastToEdyBase(std.Block24Part036* self)
@@ -1088,18 +1088,18 @@ internal unsafe partial class Module1
         return (std.Block24Part115*)self;
     }
 
-    internal static std.ebt* CastToTonerBaseAlt(std.Block24Part036* self)
+    internal static std.TonerAllocator* CastToTonerBaseAlt(std.Block24Part036* self)
     {
-        return (std.ebt*)self;
+        return (std.TonerAllocator*)self;
     }
 
     internal static void NoOpTonerVector(std.Block24Part036* self)
     {
     }
 
-    internal static std.ebw* CastToEbwBase(std.Block24Part43* self)
+    internal static std.TrayAllocator* CastToTrayAllocatorBase(std.Block24Part43* self)
     {
-        return (std.ebw*)self;
+        return (std.TrayAllocator*)self;
     }
 
     internal static std.Block24Part116* CastToEeaBase(std.Block24Part037* self)
@@ -1112,9 +1112,9 @@ internal unsafe partial class Module1
         return (std.Block24Part116*)self;
     }
 
-    internal static std.ebw* CastToTrayBaseAlt(std.Block24Part037* self)
+    internal static std.TrayAllocator* CastToTrayBaseAlt(std.Block24Part037* self)
     {
-        return (std.ebw*)self;
+        return (std.TrayAllocator*)self;
     }
 
     internal static void NoOpTrayVector(std.Block24Part037* self)
@@ -1149,9 +1149,9 @@ internal unsafe partial class Module1
         return (std.StorageSlot011*)self;
     }
 
-    internal static std.bvd* CastToBvdBase(std.StorageSlot083* self)
+    internal static std.StringLessComparer* CastToStringLessComparerBase(std.StorageSlot083* self)
     {
-        return (std.bvd*)self;
+        return (std.StringLessComparer*)self;
     }
 
     internal static std.Block16Part015* CastToEcfBase(std.StorageSlot011* self)
@@ -1282,7 +1282,7 @@ internal unsafe partial class Module1
         Deallocate((void*)_Ptr, _Count * 32UL);
     }
 
-    internal static ulong GetEdpMaxCount(std.edp* allocator)
+    internal static ulong GetPageAllocatorMaxCount(std.PageAllocator* allocator)
     {
         return 329406144173384850UL;
     }

@@ -135,19 +135,19 @@ internal static unsafe wxFormatStringArgument* FormatStringArgumentAssign(wxForm
 *(wxFormatString**)@this = arg;
 return @this;
 }
-internal static unsafe kz* FormatArgStringInit( kz* @this,  wxString* value,  wxFormatString* fmt, uint index)
+internal static unsafe wxStringArgNormalizer* FormatArgStringInit( wxStringArgNormalizer* @this,  wxString* value,  wxFormatString* fmt, uint index)
 {
-InitStringArgNormalizer(((kv*)@this), value, fmt, index);
+InitStringArgNormalizer(((wxStringArgNormalizerBase*)@this), value, fmt, index);
 return @this;
 }
-internal static unsafe la* FormatArgCStrDataInit( la* @this,  wxCStrData* value,  wxFormatString* fmt, uint index)
+internal static unsafe wxCStrDataArgNormalizer* FormatArgCStrDataInit( wxCStrDataArgNormalizer* @this,  wxCStrData* value,  wxFormatString* fmt, uint index)
 {
-InitCStrDataArgNormalizer(((kw*)@this), value, fmt, index);
+InitCStrDataArgNormalizer(((wxCStrDataArgNormalizerBase*)@this), value, fmt, index);
 return @this;
 }
-internal static unsafe lb* FormatArgWCharInit(lb* @this,  char* value,  wxFormatString* fmt, uint index)
+internal static unsafe wxConstWCharArgNormalizer* FormatArgWCharInit(wxConstWCharArgNormalizer* @this,  char* value,  wxFormatString* fmt, uint index)
 {
-InitWCharArgNormalizer(((cck*)@this), value, fmt, index);
+InitWCharArgNormalizer(((wxWCharArgNormalizerBase*)@this), value, fmt, index);
 return @this;
 }
 internal static unsafe std.lq* ReturnSelf( std.lq* @this)
@@ -417,15 +417,15 @@ internal static unsafe int ImplementationNoOp2(CFileConvertImplementation* this_
 {
 return ((1));
 }
-internal static unsafe e.__l19.NameElement_t* NameVectorAt( std.qi* @this, ulong _Pos)
+internal static unsafe e.__l19.NameElement_t* NameVectorAt( std.NameVector* @this, ulong _Pos)
 {
 return (e.__l19.NameElement_t*)(*(long*)@this + (long)(_Pos * 16));
 }
-internal static unsafe void NameVectorPushBack(std.qi* @this, e.__l19.NameElement_t* _Val)
+internal static unsafe void NameVectorPushBack(std.NameVector* @this, e.__l19.NameElement_t* _Val)
 {
 NameVectorAppend(@this, _Val);
 }
-internal static unsafe void NameVectorDestroy(std.qi* @this)
+internal static unsafe void NameVectorDestroy(std.NameVector* @this)
 {
 FreeNameVector(@this);
 }
@@ -433,24 +433,24 @@ internal static unsafe void MutexRefDestroy( StlMutexRef* @this)
 {
 DestroyMutex(@this);
 }
-internal static unsafe sbyte* CharVectorAt(std.tx* @this, ulong _Pos)
+internal static unsafe sbyte* CharVectorAt(std.CharVector* @this, ulong _Pos)
 {
 return (sbyte*)(*(long*)@this + (long)_Pos);
 }
-internal static unsafe std.ao.__l2.gg* CharVectorGuardInit(std.ao.__l2.gg* @this,  std.tx* _This)
+internal static unsafe std.ao.__l2.gg* CharVectorGuardInit(std.ao.__l2.gg* @this,  std.CharVector* _This)
 {
-*(std.tx**)@this = _This;
+*(std.CharVector**)@this = _This;
 return @this;
 }
-internal static unsafe void CharVectorDestroy(std.tx* @this)
+internal static unsafe void CharVectorDestroy(std.CharVector* @this)
 {
 FreeCharVector(@this);
 }
-internal static unsafe uint* UIntVectorAt(std.ug* @this, ulong _Pos)
+internal static unsafe uint* UIntVectorAt(std.UIntVector* @this, ulong _Pos)
 {
 return (uint*)(*(long*)@this + (long)(_Pos * 4));
 }
-internal static unsafe void UIntVectorDestroy(std.ug* @this)
+internal static unsafe void UIntVectorDestroy(std.UIntVector* @this)
 {
 FreeUIntVector(@this);
 }
@@ -478,16 +478,16 @@ internal static unsafe wxString.fw* StringBufferInit(wxString.fw* @this)
 *(long*)@this = 0L;
 return @this;
 }
-internal static unsafe bpu* FormatArgWCharInit(bpu* @this,  char* value, wxFormatString* fmt, uint index)
+internal static unsafe wxWCharArgNormalizer* FormatArgWCharInit(wxWCharArgNormalizer* @this,  char* value, wxFormatString* fmt, uint index)
 {
-InitWCharArgNormalizer(((cck*)@this), value, fmt, index);
+InitWCharArgNormalizer(((wxWCharArgNormalizerBase*)@this), value, fmt, index);
 return @this;
 }
-internal static unsafe void ReleaseDataHolderA(lj* @this)
+internal static unsafe void ReleaseDataHolderA(wxScopedWCharBuffer* @this)
 {
 DecRefDataHolderA(@this);
 }
-internal static unsafe void ReleaseDataHolderB(kj* @this)
+internal static unsafe void ReleaseDataHolderB(wxScopedCharBuffer* @this)
 {
 DecRefDataHolderB(@this);
 }
@@ -524,7 +524,7 @@ DestroyTree(((StorageSlot101*)@this));
 internal static unsafe void EmptyTagDestroy( StlEmptyTag* @this)
 {
 }
-internal static unsafe void CharStorageDestroy( std.brx* @this)
+internal static unsafe void CharStorageDestroy( std.CharStorage* @this)
 {
 }
 internal static unsafe void StorageSlot022Destroy( StorageSlot022* @this)
@@ -551,7 +551,7 @@ internal static unsafe StlAllocTag* NameVectorGetAllocator( Block24Part071* @thi
 {
 return ((StlAllocTag*)@this);
 }
-internal static unsafe ulong NameVectorMaxSize( std.qi* @this)
+internal static unsafe ulong NameVectorMaxSize( std.NameVector* @this)
 {
 return (1152921504606846975);
 }
@@ -724,13 +724,13 @@ return ((StlStringAlloc*)@this);
 internal static unsafe void EmptyTagInit(StlEmptyTag* @this,  StlStringAlloc* _Al)
 {
 }
-internal static unsafe lj.Data* GetDataHolderAData()
+internal static unsafe wxScopedWCharBuffer.Data* GetDataHolderAData()
 {
-return ((lj.Data*)GetBufferNullData());
+return ((wxScopedWCharBuffer.Data*)GetBufferNullData());
 }
-internal static unsafe kj.Data* GetDataHolderBData()
+internal static unsafe wxScopedCharBuffer.Data* GetDataHolderBData()
 {
-return ((kj.Data*)GetBufferNullData());
+return ((wxScopedCharBuffer.Data*)GetBufferNullData());
 }
 internal static unsafe void AllocatorBufferDestroy(StlAllocator._Bxty* @this)
 {
@@ -739,26 +739,26 @@ internal static unsafe StlCharAlloc* CharAllocCopy(StlCharAlloc* @this,  StlChar
 {
 return @this;
 }
-internal static unsafe StlAllocator* CharStorageValue( std.brx* @this)
+internal static unsafe StlAllocator* CharStorageValue( std.CharStorage* @this)
 {
 return ((StlAllocator*)@this);
 }
-internal static unsafe StlAllocator* CharStorageValueConst( std.brx* @this)
+internal static unsafe StlAllocator* CharStorageValueConst( std.CharStorage* @this)
 {
 return ((StlAllocator*)@this);
 }
-internal static unsafe StlCharAlloc* CharStorageAlloc( std.brx* @this)
+internal static unsafe StlCharAlloc* CharStorageAlloc( std.CharStorage* @this)
 {
 return ((StlCharAlloc*)@this);
 }
-internal static unsafe StlCharAlloc* CharStorageAllocConst( std.brx* @this)
+internal static unsafe StlCharAlloc* CharStorageAllocConst( std.CharStorage* @this)
 {
 return ((StlCharAlloc*)@this);
 }
-internal static unsafe void CharStorageInit(std.brx* @this)
+internal static unsafe void CharStorageInit(std.CharStorage* @this)
 {
 }
-internal static unsafe void CharStorageInitWithAlloc(std.brx* @this,  StlCharAlloc* _Al)
+internal static unsafe void CharStorageInitWithAlloc(std.CharStorage* @this,  StlCharAlloc* _Al)
 {
 }
 internal static unsafe ulong KeyRefMaxSize( StlKeyRef* @this)
@@ -822,7 +822,7 @@ return ((StlAllocTag*)@this);
 internal static unsafe void NameVectorStorageInit( Block24Part071* @this)
 {
 }
-internal static unsafe void NameVectorDestroyRange( std.qi* @this, e.__l19.NameElement_t* _First, e.__l19.NameElement_t* _Last)
+internal static unsafe void NameVectorDestroyRange( std.NameVector* @this, e.__l19.NameElement_t* _First, e.__l19.NameElement_t* _Last)
 {
 }
 internal static unsafe Block16Part29* StorageSlot034GetBlock( StorageSlot034* @this)
@@ -917,14 +917,14 @@ return ((StlCharAlloc*)@this);
 internal static unsafe void CharVectorStorageInit(Block24Part075* @this)
 {
 }
-internal static unsafe void CharVectorDestroyRange( std.tx* @this,  sbyte* _First,  sbyte* _Last)
+internal static unsafe void CharVectorDestroyRange( std.CharVector* @this,  sbyte* _First,  sbyte* _Last)
 {
 }
 internal static unsafe StlVecAlloc* Block16Part6GetAlloc( Block16Part6* @this)
 {
 return ((StlVecAlloc*)@this);
 }
-internal static unsafe void UIntVectorDestroyRange( std.ug* @this,  uint* _First,  uint* _Last)
+internal static unsafe void UIntVectorDestroyRange( std.UIntVector* @this,  uint* _First,  uint* _Last)
 {
 }
 internal static unsafe std.cgz* ResetPointer(std.cgz* @this)

@@ -45,6 +45,8 @@ namespace std
     internal struct Block32Part21 { }
     internal struct Block8Part093 { }
     internal struct Block8Part103 { }
+    internal struct CharStorage { }
+    internal struct CharVector { }
     internal struct Layout16Block002 { }
     internal struct Layout16Block003 { }
     internal struct Layout16Block020 { }
@@ -72,6 +74,12 @@ namespace std
     internal struct Layout8Block122 { }
     internal struct Layout8Block127 { }
     internal struct Layout8Block129 { }
+    internal struct LayoutAllocator { }
+    internal struct LayoutVector { }
+    internal struct NameVector { }
+    internal struct PageAllocator { }
+    internal struct PageVector { }
+    internal struct StdStringLessComparer { }
     internal struct StlAllocTag { }
     internal struct StlCharAlloc { }
     internal struct StlCmpNode { }
@@ -166,16 +174,20 @@ namespace std
     internal struct StorageSlot119 { }
     internal struct StorageSlot120 { }
     internal struct StorageSlot121 { }
+    internal struct StringAllocator { }
+    internal struct StringLessComparer { }
+    internal struct StringVector { }
+    internal struct TonerAllocator { }
+    internal struct TrayAllocator { }
+    internal struct UIntVector { }
+    internal struct ValueInitTag { }
     internal struct _Container_base0 { }
     internal struct _Container_base12 { }
     internal struct _Iterator_base0 { }
     internal struct _Iterator_base12 { }
     internal struct _Zero_then_variadic_args_t { }
     internal struct bnh { }
-    internal struct brx { }
     internal struct bte { }
-    internal struct btg { }
-    internal struct bvd { }
     internal struct bwb { }
     internal struct cet { }
     internal struct ceu { }
@@ -184,14 +196,11 @@ namespace std
     internal struct cgc { }
     internal struct cgz { }
     internal struct ctp { }
-    internal struct dwc { }
-    internal struct dwm { }
     internal struct dwo { }
     internal struct dxh { }
     internal struct dxt { }
     internal struct dye { }
     internal struct dyp { }
-    internal struct dys { }
     internal struct dyw { }
     internal struct dyx { }
     internal struct dyy { }
@@ -211,8 +220,6 @@ namespace std
     internal struct ebk { }
     internal struct ebn { }
     internal struct ebo { }
-    internal struct ebt { }
-    internal struct ebw { }
     internal struct ece { }
     internal struct eci { }
     internal struct ecl { }
@@ -221,8 +228,6 @@ namespace std
     internal struct ecx { }
     internal struct eda { }
     internal struct edc { }
-    internal struct edl { }
-    internal struct edp { }
     internal struct edu { }
     internal struct edw { }
     internal struct eed { }
@@ -231,14 +236,9 @@ namespace std
     internal struct eff { }
     internal struct efu { }
     internal struct exception_ptr { }
-    internal struct jd { }
     internal struct lq { }
-    internal struct ls { }
     internal struct ng { }
-    internal struct qi { }
     internal struct tu { }
-    internal struct tx { }
-    internal struct ug { }
     internal struct ui { }
     internal struct ao { internal struct __l2 { internal struct gg { } } }
     internal struct ap { internal struct __l2 { internal struct dxb { } } }

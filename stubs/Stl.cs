@@ -102,37 +102,37 @@ internal unsafe partial class Module1
         v[0] = v[1] = v[2] = null;
     }
 
-    internal static void NameVectorAppend(std.qi* self, e.__l19.NameElement_t* _Val)
+    internal static void NameVectorAppend(std.NameVector* self, e.__l19.NameElement_t* _Val)
     {
         memmove(VectorAppendSlot(self, 16), _Val, 16);
     }
 
-    internal static void LayoutVectorAppend(std.dwc* self, CLayout** _Val)
+    internal static void LayoutVectorAppend(std.LayoutVector* self, CLayout** _Val)
     {
         *(CLayout**)VectorAppendSlot(self, 8) = *_Val;
     }
 
-    internal static void StringVectorAppend(std.ls* self, wxString* _Val)
+    internal static void StringVectorAppend(std.StringVector* self, wxString* _Val)
     {
         WxStringInit((wxString*)VectorAppendSlot(self, 48), *(char**)_Val, *((ulong*)_Val + 1));
     }
 
-    internal static void FreeNameVector(std.qi* self)
+    internal static void FreeNameVector(std.NameVector* self)
     {
         VectorFree(self);
     }
 
-    internal static void FreeCharVector(std.tx* self)
+    internal static void FreeCharVector(std.CharVector* self)
     {
         VectorFree(self);
     }
 
-    internal static void FreeUIntVector(std.ug* self)
+    internal static void FreeUIntVector(std.UIntVector* self)
     {
         VectorFree(self);
     }
 
-    internal static void ClearVector(std.dys* self)
+    internal static void ClearVector(std.PageVector* self)
     {
         *((long*)self + 1) = *(long*)self;
     }
@@ -157,7 +157,7 @@ internal unsafe partial class Module1
         *((long*)self + 1) = *(long*)self;
     }
 
-    internal static void ClearStringVector(std.ls* self)
+    internal static void ClearStringVector(std.StringVector* self)
     {
         for (byte* s = *(byte**)self; s != *((byte**)self + 1); s += 48)
             WxStringDestroy((wxString*)s);
@@ -181,18 +181,18 @@ internal unsafe partial class Module1
         v[1] = v[0] + used;
     }
 
-    internal static void CopyConstructStrings(wxString* _First, wxString* _Last, wxString* _Dest, std.edl* _Al)
+    internal static void CopyConstructStrings(wxString* _First, wxString* _Last, wxString* _Dest, std.StringAllocator* _Al)
     {
         for (byte* s = (byte*)_First, d = (byte*)_Dest; s != _Last; s += 48, d += 48)
             WxStringInit((wxString*)d, *(char**)s, *((ulong*)s + 1));
     }
 
-    internal static void CopyConstructPages(CPageInfo* _First, CPageInfo* _Last, CPageInfo* _Dest, std.edp* _Al)
+    internal static void CopyConstructPages(CPageInfo* _First, CPageInfo* _Last, CPageInfo* _Dest, std.PageAllocator* _Al)
     {
         memmove(_Dest, _First, (ulong)((byte*)_Last - (byte*)_First));
     }
 
-    internal static CPageInfo* ValueConstructPages(CPageInfo* _Dest, ulong _Count, std.edp* _Al, std.jd _Tag)
+    internal static CPageInfo* ValueConstructPages(CPageInfo* _Dest, ulong _Count, std.PageAllocator* _Al, std.ValueInitTag _Tag)
     {
         NativeMemory.Clear(_Dest, (nuint)(_Count * 56));
         return (CPageInfo*)((byte*)_Dest + _Count * 56);

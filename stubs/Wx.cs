@@ -25,15 +25,15 @@ internal struct wxArrayLong { internal struct reverse_iterator { } internal stru
 internal struct wxArrayPtrVoid { internal struct reverse_iterator { } internal struct const_reverse_iterator { } }
 internal struct wxArraySpins { internal struct reverse_iterator { } internal struct const_reverse_iterator { } }
 internal struct wxHolidayAuthoritiesArray { internal struct reverse_iterator { } internal struct const_reverse_iterator { } }
-internal struct kj { internal struct Data { } }
-internal struct lj { internal struct Data { } }
-internal struct kz { }
-internal struct la { }
-internal struct lb { }
-internal struct bpu { }
-internal struct kv { }
-internal struct kw { }
-internal struct cck { }
+internal struct wxScopedCharBuffer { internal struct Data { } }
+internal struct wxScopedWCharBuffer { internal struct Data { } }
+internal struct wxStringArgNormalizer { }
+internal struct wxCStrDataArgNormalizer { }
+internal struct wxConstWCharArgNormalizer { }
+internal struct wxWCharArgNormalizer { }
+internal struct wxStringArgNormalizerBase { }
+internal struct wxCStrDataArgNormalizerBase { }
+internal struct wxWCharArgNormalizerBase { }
 
 internal unsafe partial class Module1
 {
@@ -117,17 +117,17 @@ internal unsafe partial class Module1
         return str;
     }
 
-    internal static void InitStringArgNormalizer(kv* self, wxString* value, wxFormatString* fmt, uint index)
+    internal static void InitStringArgNormalizer(wxStringArgNormalizerBase* self, wxString* value, wxFormatString* fmt, uint index)
     {
         *(wxString**)self = value;
     }
 
-    internal static void InitCStrDataArgNormalizer(kw* self, wxCStrData* value, wxFormatString* fmt, uint index)
+    internal static void InitCStrDataArgNormalizer(wxCStrDataArgNormalizerBase* self, wxCStrData* value, wxFormatString* fmt, uint index)
     {
         *(wxCStrData**)self = value;
     }
 
-    internal static void InitWCharArgNormalizer(cck* self, char* value, wxFormatString* fmt, uint index)
+    internal static void InitWCharArgNormalizer(wxWCharArgNormalizerBase* self, char* value, wxFormatString* fmt, uint index)
     {
         *(char**)self = value;
     }
@@ -154,12 +154,12 @@ internal unsafe partial class Module1
         delete(data, 32);
     }
 
-    internal static void DecRefDataHolderA(lj* self)
+    internal static void DecRefDataHolderA(wxScopedWCharBuffer* self)
     {
         ReleaseBufferData((void**)self);
     }
 
-    internal static void DecRefDataHolderB(kj* self)
+    internal static void DecRefDataHolderB(wxScopedCharBuffer* self)
     {
         ReleaseBufferData((void**)self);
     }

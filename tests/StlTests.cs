@@ -7,7 +7,7 @@ public unsafe class StlTests
     [Fact]
     public void NameVectorPushBackKeepsElementsInOrderAcrossGrowth()
     {
-        std.qi* names = (std.qi*)Zeroed(24);
+        std.NameVector* names = (std.NameVector*)Zeroed(24);
         for (long i = 1; i <= 3; i++)
         {
             long* element = stackalloc long[] { i, i * 10 };
@@ -27,7 +27,7 @@ public unsafe class StlTests
     [Fact]
     public void LayoutPointersComeBackInOrder()
     {
-        std.dwc* layouts = (std.dwc*)Zeroed(24);
+        std.LayoutVector* layouts = (std.LayoutVector*)Zeroed(24);
         CLayout*[] values = { (CLayout*)Zeroed(1), (CLayout*)Zeroed(1), (CLayout*)Zeroed(1) };
         for (int i = 0; i < 3; i++)
         {
@@ -41,7 +41,7 @@ public unsafe class StlTests
     [Fact]
     public void StringListKeepsCopiesAndClears()
     {
-        std.ls* list = (std.ls*)Zeroed(24);
+        std.StringVector* list = (std.StringVector*)Zeroed(24);
         wxString* first = WxString("first"), second = WxString("second");
         Module1.AddStringToList(list, first);
         Module1.AddStringToList(list, second);
@@ -63,9 +63,9 @@ public unsafe class StlTests
     public void VectorDestructorsReleaseAndNull()
     {
         byte* names = Vector(48), chars = Vector(5000), uints = Vector(12);
-        Module1.NameVectorDestroy((std.qi*)names);
-        Module1.CharVectorDestroy((std.tx*)chars);
-        Module1.UIntVectorDestroy((std.ug*)uints);
+        Module1.NameVectorDestroy((std.NameVector*)names);
+        Module1.CharVectorDestroy((std.CharVector*)chars);
+        Module1.UIntVectorDestroy((std.UIntVector*)uints);
         foreach (long* v in new[] { (long*)names, (long*)chars, (long*)uints })
             Assert.Equal(0L, v[0] | v[1] | v[2]);
     }
@@ -79,15 +79,15 @@ public unsafe class StlTests
         for (int i = 0; i < 3 * 56; i++)
             source[i] = (byte)i;
         byte* dest = Zeroed(3 * 56);
-        Module1.CopyPageRange((std.dys*)pages, (CPageInfo*)source, (CPageInfo*)(source + 2 * 56), (CPageInfo*)dest);
+        Module1.CopyPageRange((std.PageVector*)pages, (CPageInfo*)source, (CPageInfo*)(source + 2 * 56), (CPageInfo*)dest);
         Assert.Equal(111, dest[111]);
         Assert.Equal(0, dest[112]);
-        CPageInfo* next = Module1.CopyPagesFromRange((std.dys*)pages, (CPageInfo*)source, 2);
+        CPageInfo* next = Module1.CopyPagesFromRange((std.PageVector*)pages, (CPageInfo*)source, 2);
         Assert.True(next == (CPageInfo*)(source + 112));
         Assert.Equal(0, source[111]);
         Assert.Equal(112, source[112]);
-        Assert.True(Module1.PageAtOffset((std.dys*)pages, 2) == next);
-        Module1.ClearPageContainer((std.dys*)pages);
+        Assert.True(Module1.PageAtOffset((std.PageVector*)pages, 2) == next);
+        Module1.ClearPageContainer((std.PageVector*)pages);
         Assert.Equal(*(long*)pages, *((long*)pages + 1));
         Assert.Equal(*(long*)pages + 3 * 56, *end);
     }

@@ -62,13 +62,13 @@ public unsafe class WxTests
     {
         long* arg = (long*)Zeroed(8);
         wxString* s = WxString("value");
-        Module1.FormatArgStringInit((kz*)arg, s, null, 0);
+        Module1.FormatArgStringInit((wxStringArgNormalizer*)arg, s, null, 0);
         Assert.Equal((long)s, *arg);
-        Module1.FormatArgCStrDataInit((la*)arg, (wxCStrData*)s + 1, null, 1);
+        Module1.FormatArgCStrDataInit((wxCStrDataArgNormalizer*)arg, (wxCStrData*)s + 1, null, 1);
         Assert.Equal((long)s + 1, *arg);
-        Module1.FormatArgWCharInit((lb*)arg, (char*)s + 2, null, 2);
+        Module1.FormatArgWCharInit((wxConstWCharArgNormalizer*)arg, (char*)s + 2, null, 2);
         Assert.Equal((long)((char*)s + 2), *arg);
-        Module1.FormatArgWCharInit((bpu*)arg, (char*)s, null, 3);
+        Module1.FormatArgWCharInit((wxWCharArgNormalizer*)arg, (char*)s, null, 3);
         Assert.Equal((long)s, *arg);
         wxFormatString* format = (wxFormatString*)Zeroed(8);
         Module1.FormatStringArgumentInit((wxFormatStringArgument*)arg, format);
@@ -91,8 +91,8 @@ public unsafe class WxTests
         Assert.True((void*)Module1.GetDataHolderAData() == Module1.GetDataHolderBData());
         void** holder = (void**)Zeroed(8);
         *holder = Module1.GetDataHolderAData();
-        Module1.ReleaseDataHolderA((lj*)holder);
-        Module1.ReleaseDataHolderB((kj*)holder);
+        Module1.ReleaseDataHolderA((wxScopedWCharBuffer*)holder);
+        Module1.ReleaseDataHolderB((wxScopedCharBuffer*)holder);
         Assert.Equal(0UL, *((ulong*)Module1.GetDataHolderBData() + 2));
 
         byte* data = (byte*)Module1.@new(32);
@@ -100,9 +100,9 @@ public unsafe class WxTests
         *(ulong*)(data + 16) = 2;
         data[24] = 1;
         *holder = data;
-        Module1.ReleaseDataHolderB((kj*)holder);
+        Module1.ReleaseDataHolderB((wxScopedCharBuffer*)holder);
         Assert.Equal(1UL, *(ulong*)(data + 16));
-        Module1.ReleaseDataHolderA((lj*)holder);
+        Module1.ReleaseDataHolderA((wxScopedWCharBuffer*)holder);
     }
 
     [Fact]
