@@ -21,8 +21,8 @@ internal unsafe partial class Module1
     {
         WxStringDestroy(self);
         if ((flags & 1U) != 0U)
-            delete((void*)self, 48UL);
-        return (void*)self;
+            delete(self, 48UL);
+        return self;
     }
 
     internal static bool never_shrink(ulong oldCapacity, ulong newCapacity)
@@ -179,16 +179,16 @@ internal unsafe partial class Module1
     {
         UIGroupDestroy(self);
         if ((flags & 1U) != 0U)
-            delete((void*)self, 88UL);
-        return (void*)self;
+            delete(self, 88UL);
+        return self;
     }
 
     internal static void* ReleaseCmdLineParser(wxCmdLineParser* self, uint flags)
     {
         wxCmdLineParserDestroy(self);
         if ((flags & 1U) != 0U)
-            delete((void*)self, 8UL);
-        return (void*)self;
+            delete(self, 8UL);
+        return self;
     }
 
     internal static char* ReadFileVersionPrimary(ReadFileVersion* self, char* file)
@@ -589,7 +589,7 @@ internal unsafe partial class Module1
 
     internal static void FreeLayoutArray(std.LayoutAllocator* self, CLayout** _Ptr, ulong _Count)
     {
-        Deallocate((void*)_Ptr, _Count * 8UL);
+        Deallocate(_Ptr, _Count * 8UL);
     }
 
     internal static std.dwo** GetDwoArrayPointer(std.Block24Part085* self)
@@ -858,7 +858,7 @@ internal unsafe partial class Module1
 
     internal static void FreeWxStringArray(std.StringAllocator* self, wxString* _Ptr, ulong _Count)
     {
-        Deallocate((void*)_Ptr, _Count * 48UL);
+        Deallocate(_Ptr, _Count * 48UL);
     }
 
     internal static sbyte* GetDataBufferPointer(wxScopedCharBuffer.Data* self)
@@ -926,7 +926,7 @@ internal unsafe partial class Module1
 
     internal static void ReleaseCevNode(std.Layout16Block083* self, std.cev* _Pnode)
     {
-        Deallocate((void*)_Pnode, 96UL);
+        Deallocate(_Pnode, 96UL);
     }
 
     internal static std.cew* CopyCewIterator(std.Layout16Block020* self, std.cew* result)
@@ -969,7 +969,7 @@ internal unsafe partial class Module1
 
     internal static void ReleaseNodeNode(std.Layout16Block056* self, std.ebf* _Pnode)
     {
-        Deallocate((void*)_Pnode, 48UL);
+        Deallocate(_Pnode, 48UL);
     }
 
     internal static std.Block16Part21* CastToEdtBase(std.StorageSlot025* self)
@@ -1006,7 +1006,7 @@ internal unsafe partial class Module1
 
     internal static void ReleaseListNode(std.Layout16Block055* self, std.ebj* _Pnode)
     {
-        Deallocate((void*)_Pnode, 48UL);
+        Deallocate(_Pnode, 48UL);
     }
 
     internal static std.ebo* GetTreeNodeTailValue(std.ebn* self)
@@ -1021,7 +1021,7 @@ internal unsafe partial class Module1
 
     internal static void ReleaseTreeNode(std.Layout16Block114* self, std.edu* _Pnode)
     {
-        Deallocate((void*)_Pnode, 128UL);
+        Deallocate(_Pnode, 128UL);
     }
 
     internal static std.ebn* CopyTreeNodeIterator(std.Layout16Block051* self, std.ebn* result)
@@ -1141,7 +1141,7 @@ internal unsafe partial class Module1
 
     internal static void FreeSbytePointerArray(std.eed* self, sbyte** _Ptr, ulong _Count)
     {
-        Deallocate((void*)_Ptr, _Count * 8UL);
+        Deallocate(_Ptr, _Count * 8UL);
     }
 
     internal static std.StorageSlot011* CastToEejBase(std.StorageSlot083* self)
@@ -1172,7 +1172,7 @@ internal unsafe partial class Module1
 
     internal static void ReleaseTreeNodeNode(std.Layout16Block113* self, std.ece* _Pnode)
     {
-        Deallocate((void*)_Pnode, 96UL);
+        Deallocate(_Pnode, 96UL);
     }
 
     internal static wxString* GetWxStringFromPair(std.Layout16Block050* self, std.dzp* _Val)
@@ -1224,7 +1224,7 @@ internal unsafe partial class Module1
 
     internal static void ReleaseMapNode(std.Layout16Block065* self, std.ecn* _Pnode)
     {
-        Deallocate((void*)_Pnode, 48UL);
+        Deallocate(_Pnode, 48UL);
     }
 
     internal static std.bte** GetBteArrayPointerAlt(std.Layout16Block066* self)
@@ -1244,7 +1244,7 @@ internal unsafe partial class Module1
 
     internal static void ReleaseBteNode(std.Layout16Block066* self, std.bte* _Pnode)
     {
-        Deallocate((void*)_Pnode, 72UL);
+        Deallocate(_Pnode, 72UL);
     }
 
     internal static std.eeq* CopyEeqIterator(std.Layout16Block003* self, std.eeq* result)
@@ -1279,7 +1279,7 @@ internal unsafe partial class Module1
 
     internal static void FreeKiArray(std.cgc* self, std.StlKeyRef* _Ptr, ulong _Count)
     {
-        Deallocate((void*)_Ptr, _Count * 32UL);
+        Deallocate(_Ptr, _Count * 32UL);
     }
 
     internal static ulong GetPageAllocatorMaxCount(std.PageAllocator* allocator)

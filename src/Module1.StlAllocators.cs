@@ -1096,7 +1096,7 @@ internal partial class Module1
     {
       return @new(_Bytes);
     }
-    return (void*)0x0;
+    return null;
   }
   
   unsafe internal static std.StlNodeBase* IdentityNodeBase(std.StlNodeBase* _Val)

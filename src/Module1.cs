@@ -19,7 +19,7 @@ return CopyFileW(lpExistingFileName, lpNewFileName, bFailIfExists);
 }
 internal static unsafe char* wmemmove(char* _S1, char* _S2, ulong _N)
 {
-return (char*)memmove((void*)_S1, (void*)_S2, _N * 2);
+return (char*)memmove(_S1, _S2, _N * 2);
 }
 internal static long LongLongMax()
 {
@@ -27,11 +27,11 @@ return 9223372036854775807;
 }
 internal static unsafe void ExceptionPtrDestroy(std.exception_ptr* @this)
 {
-__ExceptionPtrDestroy((void*)@this);
+__ExceptionPtrDestroy(@this);
 }
 internal static unsafe std.exception_ptr* ExceptionPtrAssign(std.exception_ptr* @this, std.exception_ptr* _Rhs)
 {
-__ExceptionPtrCopy((void*)@this, (void*)_Rhs);
+__ExceptionPtrCopy(@this, _Rhs);
 return @this;
 }
 internal static unsafe void* @new(ulong _Size, void* _Where)
@@ -43,7 +43,7 @@ internal static unsafe void delete(void* memory, void* place)
 }
 internal static unsafe sbyte* CharTraitsMove(sbyte* _First1, sbyte* _First2, ulong _Count)
 {
-return (sbyte*)memmove((void*)_First1, (void*)_First2, _Count);
+return (sbyte*)memmove(_First1, _First2, _Count);
 }
 internal static unsafe void CharTraitsAssign(sbyte* _Left, sbyte* _Right)
 {
@@ -283,7 +283,7 @@ remove(file);
 }
 
  if (freeit)
-free((void*)file);
+free(file);
 
 }
 }
@@ -594,7 +594,7 @@ return result;
 }
 internal static unsafe void NameDeallocate( StlAllocTag* @this,  e.__l19.NameElement_t* _Ptr, ulong _Count)
 {
-Deallocate(((void*)_Ptr), _Count * 16);
+Deallocate(_Ptr, _Count * 16);
 }
 internal static unsafe StlNodeAlloc* NodeAllocCopy( StlNodeAlloc* @this,  StlNodeAlloc* _Al)
 {
@@ -793,7 +793,7 @@ internal static unsafe void WCharAssign( char* _Left,  char* _Right)
 }
 internal static unsafe char* WCharMove( char* _First1,  char* _First2, ulong _Count)
 {
-return ((char*)memmove((void*)_First1, (void*)_First2, _Count * 2));
+return ((char*)memmove(_First1, _First2, _Count * 2));
 }
 internal static unsafe StlSliceEnd* Identity( StlSliceEnd* _Val)
 {
@@ -839,7 +839,7 @@ return ((StlListNode**)@this);
 }
 internal static unsafe void ListFreeNode( Layout16Block063* @this,  StlListNode* _Pnode)
 {
-Deallocate(((void*)_Pnode), 40);
+Deallocate(_Pnode, 40);
 }
 internal static unsafe StlListIter* ListBegin( StlListCtl* @this,  StlListIter* c)
 {
@@ -874,7 +874,7 @@ internal static unsafe void NoteTrackVectorStorageInit(Block24Part065* @this)
 }
 internal static unsafe void NoteTrackDeallocate( StlMapIter* @this,  OgreMax.Types.NoteTrack* _Ptr, ulong _Count)
 {
-Deallocate(((void*)_Ptr), _Count * 56);
+Deallocate(_Ptr, _Count * 56);
 }
 internal static unsafe StlTreeNode** TreeHead( Layout16Block102* @this)
 {
@@ -882,7 +882,7 @@ return ((StlTreeNode**)@this);
 }
 internal static unsafe void TreeFreeNode( Layout16Block102* @this,  StlTreeNode* _Pnode)
 {
-Deallocate(((void*)_Pnode), 40);
+Deallocate(_Pnode, 40);
 }
 internal static unsafe StlTreeIter* TreeBegin(Layout16Block039* @this,  StlTreeIter* c)
 {
@@ -895,7 +895,7 @@ return ((StlDequeNode**)@this);
 }
 internal static unsafe void DequeFreeNode( Layout16Block112* @this,  StlDequeNode* _Pnode)
 {
-Deallocate(((void*)_Pnode), 232);
+Deallocate(_Pnode, 232);
 }
 internal static unsafe StlDequeMap* DequeBegin(Layout16Block049* @this,  StlDequeMap* c)
 {
@@ -934,7 +934,7 @@ return @this;
 }
 internal static unsafe void UIntDeallocate( StlMapAlloc* @this,  uint* _Ptr, ulong _Count)
 {
-Deallocate(((void*)_Ptr), _Count * 4);
+Deallocate(_Ptr, _Count * 4);
 }
 internal static unsafe Block16Part24* StorageSlot029GetBlock( StorageSlot029* @this)
 {
@@ -950,7 +950,7 @@ return ((StlHashEntry**)@this);
 }
 internal static unsafe void HashFreeNode( Layout16Block058* @this,  StlHashEntry* _Pnode)
 {
-Deallocate(((void*)_Pnode), 40);
+Deallocate(_Pnode, 40);
 }
 internal static unsafe StlHashNode* HashBegin(StlHashRoot* @this,  StlHashNode* c)
 {
@@ -980,7 +980,7 @@ return ((StlStrElem**)@this);
 }
 internal static unsafe void StrListFreeNode( Layout16Block057* @this,  StlStrElem* _Pnode)
 {
-Deallocate(((void*)_Pnode), 56);
+Deallocate(_Pnode, 56);
 }
 internal static unsafe StlStrNode* PairRootBegin(StlPairRoot* @this,  StlStrNode* c)
 {
@@ -1017,7 +1017,7 @@ return ((StlRbHead*)@this);
 }
 internal static unsafe void RbFreeNode( Layout16Block103* @this,  StlSliceElem* _Pnode)
 {
-Deallocate(((void*)_Pnode), 40);
+Deallocate(_Pnode, 40);
 }
 internal static unsafe void RbInit( Layout16Block103* @this,  StlRbBase* _Al)
 {
