@@ -56,7 +56,7 @@ internal partial class Module1
   
   unsafe internal static ulong CharAllocMaxSize(std.StlCharAlloc* _Unused)
   {
-    return 18446744073709551615;
+    return ulong.MaxValue;
   }
   
   unsafe internal static ulong SizeLimitMax(std.StlSizeLimits* self)
@@ -67,9 +67,9 @@ internal partial class Module1
   unsafe internal static char* AllocateChars(std.StlStringAlloc* self, ulong _Count)
   {
     ulong _Bytes_1 = _Count * 0x2;
-    if (9223372036854775807 < _Count)
+    if (long.MaxValue < _Count)
     {
-      _Bytes_1 = 18446744073709551615;
+      _Bytes_1 = ulong.MaxValue;
     }
     void* _Ptr_0;
     if (_Bytes_1 >= 4096)
@@ -434,7 +434,7 @@ internal partial class Module1
   
   unsafe internal static ulong StringMaxSize(std.StlStringAlloc* _Unused)
   {
-    return 9223372036854775807;
+    return long.MaxValue;
   }
   
   unsafe internal static std.Block16Part29* AsFreeIter(std.StorageSlot034* self)
@@ -593,7 +593,7 @@ internal partial class Module1
     ulong _Bytes_2 = _Count * 0x48;
     if (256204778801521550 < _Count)
     {
-      _Bytes_2 = 18446744073709551615;
+      _Bytes_2 = ulong.MaxValue;
     }
     void* _Ptr_1;
     if (_Bytes_2 >= 4096)
@@ -726,7 +726,7 @@ internal partial class Module1
     ulong _Bytes_3 = _Count * 0x28;
     if (461168601842738790 < _Count)
     {
-      _Bytes_3 = 18446744073709551615;
+      _Bytes_3 = ulong.MaxValue;
     }
     void* _Ptr_2;
     if (_Bytes_3 >= 4096)
@@ -776,7 +776,7 @@ internal partial class Module1
     ulong _Bytes_4 = _Count * 0x28;
     if (461168601842738790 < _Count)
     {
-      _Bytes_4 = 18446744073709551615;
+      _Bytes_4 = ulong.MaxValue;
     }
     void* _Ptr_3;
     if (_Bytes_4 >= 4096)
@@ -809,7 +809,7 @@ internal partial class Module1
     ulong _Bytes_5 = _Count * 0x18;
     if (768614336404564650 < _Count)
     {
-      _Bytes_5 = 18446744073709551615;
+      _Bytes_5 = ulong.MaxValue;
     }
     void* _Ptr_4;
     if (_Bytes_5 >= 4096)
@@ -843,7 +843,7 @@ internal partial class Module1
     ulong _Bytes_6 = _Count * 0xe8;
     if (79511827903920481 < _Count)
     {
-      _Bytes_6 = 18446744073709551615;
+      _Bytes_6 = ulong.MaxValue;
     }
     void* _Ptr_5;
     if (_Bytes_6 >= 4096)
@@ -887,7 +887,7 @@ internal partial class Module1
     ulong _Bytes_7 = _Count * 0x30;
     if (384307168202282325 < _Count)
     {
-      _Bytes_7 = 18446744073709551615;
+      _Bytes_7 = ulong.MaxValue;
     }
     void* _Ptr_6;
     if (_Bytes_7 >= 4096)
@@ -1080,7 +1080,7 @@ internal partial class Module1
     }
     else
     {
-      _Tmp_7 = 18446744073709551615;
+      _Tmp_7 = ulong.MaxValue;
     }
     _Count_2 = _Tmp_7;
     return _Count_2;
@@ -1305,13 +1305,13 @@ internal partial class Module1
   {
     ulong _Count_3 = _Count * 0x2;
     ulong _Tmp_10;
-    if (9223372036854775807 >= _Count)
+    if (long.MaxValue >= _Count)
     {
       _Tmp_10 = _Count_3;
     }
     else
     {
-      _Tmp_10 = 18446744073709551615;
+      _Tmp_10 = ulong.MaxValue;
     }
     _Count_3 = _Tmp_10;
     return _Count_3;

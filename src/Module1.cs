@@ -23,7 +23,7 @@ return (char*)memmove(_S1, _S2, _N * 2);
 }
 internal static long LongLongMax()
 {
-return 9223372036854775807;
+return long.MaxValue;
 }
 internal static unsafe void ExceptionPtrDestroy(std.exception_ptr* @this)
 {
@@ -561,7 +561,7 @@ ulong _Nbytes = _Count * 16;
 
 if (1152921504606846975 < _Count)
 {
-_Nbytes = ((ulong.MaxValue));
+_Nbytes = ulong.MaxValue;
 }
 void* raw;
 if (_Nbytes >= 4096)
@@ -763,7 +763,7 @@ internal static unsafe void CharStorageInitWithAlloc(std.CharStorage* @this,  St
 }
 internal static unsafe ulong KeyRefMaxSize( StlKeyRef* @this)
 {
-return (9223372036854775807);
+return long.MaxValue;
 }
 internal static unsafe sbyte* CharAllocate(StlCharAlloc* @this, ulong _Count)
 {
