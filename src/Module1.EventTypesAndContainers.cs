@@ -1,5 +1,3 @@
-using static Module1;
-
 internal unsafe partial class Module1
 {
     internal static bool WxStringEquals(wxString* s1, wxString* s2)

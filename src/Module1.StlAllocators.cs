@@ -1,10 +1,7 @@
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using System.Security;
 
 internal partial class Module1
 {
-  [SuppressUnmanagedCodeSecurity]
   unsafe internal static std.StlNodeBase* ConstructNodeBase(std.StlNodeBase* node)
   {
     *(long*)node = 0;
@@ -12,7 +9,6 @@ internal partial class Module1
     return node;
   }
   
-  [SuppressUnmanagedCodeSecurity]
   unsafe internal static std.StlTaskNode* ConstructTaskNode(std.StlTaskNode* node)
   {
     *(long*)node = 0;
