@@ -749,12 +749,12 @@ internal unsafe partial class Module1
         return *(std.bte***)self;
     }
 
-    internal static std.StlMapAlloc* CastToCfeBase(std.Block24Part089* self)
+    internal static std.StlMapAlloc* CastToUIntAllocatorBase(std.Block24Part089* self)
     {
         return (std.StlMapAlloc*)self;
     }
 
-    internal static std.StlMapAlloc* IdentityCfeAllocator(std.StlMapAlloc* self, std.StlMapAlloc* _Al)
+    internal static std.StlMapAlloc* IdentityUIntAllocator(std.StlMapAlloc* self, std.StlMapAlloc* _Al)
     {
         return self;
     }
@@ -789,7 +789,7 @@ internal unsafe partial class Module1
         return (uint*)memory;
     }
 
-    internal static bool KiLessThan(std.StdStringLessComparer* self, std.StlKeyRef* _Left, std.StlKeyRef* _Right)
+    internal static bool StdStringLessThan(std.StdStringLessComparer* self, std.StlKeyRef* _Left, std.StlKeyRef* _Right)
     {
         return StdStringCompare(_Left, _Right) < 0;
     }
@@ -1251,31 +1251,31 @@ internal unsafe partial class Module1
         return result;
     }
 
-    internal static std.StlMapAlloc* CastToCfeAlt(std.StorageSlot019* self)
+    internal static std.StlMapAlloc* CastToUIntAllocatorAlt(std.StorageSlot019* self)
     {
         return (std.StlMapAlloc*)self;
     }
 
-    internal static ulong GetCfeMaxCount(std.StlMapAlloc* allocator)
+    internal static ulong GetUIntAllocatorMaxCount(std.StlMapAlloc* allocator)
     {
         return 4611686018427387903UL;
     }
 
-    internal static std.StlKeyRef** GetKiArrayPointer(std.Block24Part082* self)
+    internal static std.StlKeyRef** GetStdStringArrayPointer(std.Block24Part082* self)
     {
         return (std.StlKeyRef**)self;
     }
 
-    internal static std.cgc* CastToCgcBase(std.Block24Part082* self)
+    internal static std.StdStringAllocator* CastToStdStringAllocatorBase(std.Block24Part082* self)
     {
-        return (std.cgc*)self;
+        return (std.StdStringAllocator*)self;
     }
 
-    internal static void NoOpKiVector(std.Block24Part082* self)
+    internal static void NoOpStdStringVector(std.Block24Part082* self)
     {
     }
 
-    internal static void FreeKiArray(std.cgc* self, std.StlKeyRef* _Ptr, ulong _Count)
+    internal static void FreeStdStringArray(std.StdStringAllocator* self, std.StlKeyRef* _Ptr, ulong _Count)
     {
         Deallocate(_Ptr, _Count * 32UL);
     }

@@ -79,6 +79,7 @@ namespace std
     internal struct NameVector { }
     internal struct PageAllocator { }
     internal struct PageVector { }
+    internal struct StdStringAllocator { }
     internal struct StdStringLessComparer { }
     internal struct StlAllocTag { }
     internal struct StlCharAlloc { }
@@ -193,7 +194,6 @@ namespace std
     internal struct ceu { }
     internal struct cev { }
     internal struct cew { }
-    internal struct cgc { }
     internal struct cgz { }
     internal struct ctp { }
     internal struct dwo { }

@@ -267,13 +267,13 @@ public unsafe class StlTests
     }
 
     [Fact]
-    public void KiLessThanOrdersStrings()
+    public void StdStringLessThanOrdersStrings()
     {
-        Assert.True(Module1.KiLessThan(null, KeyRef("fier"), KeyRef("fiery")));
-        Assert.False(Module1.KiLessThan(null, KeyRef("fiery"), KeyRef("fier")));
-        Assert.False(Module1.KiLessThan(null, KeyRef("fiery"), KeyRef("fiery")));
-        Assert.True(Module1.KiLessThan(null, KeyRef("abc"), KeyRef("abd")));
-        Assert.False(Module1.KiLessThan(null, KeyRef("\u00e9"), KeyRef("z")));
+        Assert.True(Module1.StdStringLessThan(null, KeyRef("fier"), KeyRef("fiery")));
+        Assert.False(Module1.StdStringLessThan(null, KeyRef("fiery"), KeyRef("fier")));
+        Assert.False(Module1.StdStringLessThan(null, KeyRef("fiery"), KeyRef("fiery")));
+        Assert.True(Module1.StdStringLessThan(null, KeyRef("abc"), KeyRef("abd")));
+        Assert.False(Module1.StdStringLessThan(null, KeyRef("\u00e9"), KeyRef("z")));
     }
 
     [Fact]
